@@ -1,0 +1,37 @@
+using System;
+using Boo.Lang;
+using Boo.Lang.Runtime;
+using UnityEngine;
+using UnityScript.Lang;
+
+/// <summary>
+/// Sets the background colour of the camera on the dacams objects when the mouse is released.
+/// </summary>
+[Serializable]
+public class CameraColorChange : MonoBehaviour
+{
+	public GameObject[] dacams;
+
+	public Color color1;
+
+	public virtual void OnMouseUp()
+	{
+		if (!RuntimeServices.EqualityOperator(dacams, null) && !RuntimeServices.EqualityOperator(color1, null))
+		{
+			var color = color1;
+			// UnityScript dynamic property access; the lookup is resolved by name at runtime.
+			var camera = UnityRuntimeServices.GetProperty(dacams, "camera");
+			RuntimeServices.SetProperty(camera, "backgroundColor", color);
+			// This writes the changed camera value back to its owner so the new colour sticks.
+			UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] { new UnityRuntimeServices.MemberValueTypeChange(dacams, "camera", camera) });
+		}
+	}
+
+	public virtual void Main()
+	{
+		var flag1 = color1.r;
+		var flag2 = color1.g;
+		var flag3 = color1.b;
+		var flag4 = color1.a;
+	}
+}

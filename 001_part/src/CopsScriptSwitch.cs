@@ -1,0 +1,24 @@
+using UnityEngine;
+
+/// <summary>
+/// Replaces copObject with copReplacementObject after a 16 second delay.
+/// </summary>
+public class CopsScriptSwitch : MonoBehaviour
+{
+	public GameObject copObject;
+	public GameObject copReplacementObject;
+	
+
+	void Update () 
+	{
+		Invoke ("Copswitch", 16);
+	}
+	
+
+	
+	void Copswitch()
+	{
+		Destroy(copObject);
+		copReplacementObject.active = true;
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using UnityEngine;
+using Boo;
+using Boo.Lang;
+using Boo.Lang.Runtime;
+using UnityScript;
+using UnityScript.Lang;
+using Regex = System.Text.RegularExpressions.Regex;
+using UnityEngine.SceneManagement;
+
+/// <summary>
+/// Menu button that switches to an 800x600 window, with gray hover and white resting colours.
+/// Nothing is saved.
+/// </summary>
+[System.Serializable]
+public class Window : MonoBehaviour {
+	public virtual void OnMouseEnter() {
+		this.GetComponent<Renderer>().material.color = Color.gray;
+	}
+
+	public virtual void OnMouseExit() {
+		this.GetComponent<Renderer>().material.color = Color.white;
+	}
+
+	public virtual void OnMouseDown() {
+		// Passing false for fullscreen makes it a window.
+		Screen.SetResolution(800, 600, false);
+	}
+
+	public virtual void Main() {
+	}
+
+}
