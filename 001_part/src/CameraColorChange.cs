@@ -19,11 +19,8 @@ public class CameraColorChange : MonoBehaviour
 		if (!RuntimeServices.EqualityOperator(dacams, null) && !RuntimeServices.EqualityOperator(color1, null))
 		{
 			var color = color1;
-			// UnityScript dynamic property access; the lookup is resolved by name at runtime.
-			var camera = UnityRuntimeServices.GetProperty(dacams, "camera");
-			RuntimeServices.SetProperty(camera, "backgroundColor", color);
-			// This writes the changed camera value back to its owner so the new colour sticks.
-			UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] { new UnityRuntimeServices.MemberValueTypeChange(dacams, "camera", camera) });
+			foreach (var cam in dacams)
+				cam.GetComponent<Camera>().backgroundColor = color;
 		}
 	}
 
