@@ -12,7 +12,7 @@ public class IfKeyDoor : MonoBehaviour
         {
             // Looks up the component by its name string and enables it through late binding. This
             // is read only at Start.
-            RuntimeServices.SetProperty(object1.GetComponent("Openable Door"), "enabled", true);
+            RuntimeServices.SetProperty(object1.GetComponent("DoorController"), "enabled", true);
         }
     }
     public virtual void Main()

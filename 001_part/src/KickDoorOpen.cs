@@ -26,7 +26,7 @@ public class KickDoorOpen : MonoBehaviour
 			{
 				// Removes objectToDestroy and then enables the door's script.
 				Destroy(objectToDestroy);
-				((Behaviour)doormain.GetComponent("Openable Door")).enabled = true;
+				((Behaviour)doormain.GetComponent("DoorController")).enabled = true;
 			}
 		}
 		

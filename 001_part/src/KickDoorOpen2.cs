@@ -28,7 +28,7 @@ public class KickDoorOpen2 : MonoBehaviour
 				// Both doormain and object2 must carry the named components, or this block throws
 				// partway through.
 				Destroy(objectToDestroy);
-				((Behaviour)doormain.GetComponent("Openable Door")).enabled = true;
+				((Behaviour)doormain.GetComponent("DoorController")).enabled = true;
 				// object2 needs an AudioSource, and it plays on every kick made inside the
 				// trigger.
 				object2.GetComponent<AudioSource>().Play();
