@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -38,6 +39,13 @@ public abstract class SceneTest
                 field.SetValue(script, Make(field.Name, active));
         return script;
     }
+
+    /// <summary>Whether each GameObject field of the script whose name starts so is active, in field order.</summary>
+    protected static bool[] Active(Component script, string prefix = "") => script.GetType().GetFields()
+        .Where(f => f.FieldType == typeof(GameObject) && f.Name.StartsWith(prefix))
+        .Select(f => ((GameObject)f.GetValue(script)).active).ToArray();
+
+    protected static bool[] Flags(params bool[] flags) => flags;
 
     /// <summary>A mouse click on the object: press, then release.</summary>
     protected static void Click(Component target)
