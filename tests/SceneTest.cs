@@ -34,7 +34,7 @@ public abstract class SceneTest
     /// </summary>
     protected static T Wire<T>(T script, bool active = true) where T : Component
     {
-        foreach (var field in typeof(T).GetFields())
+        foreach (var field in script.GetType().GetFields())
             if (field.FieldType == typeof(GameObject) && field.GetValue(script) == null)
                 field.SetValue(script, Make(field.Name, active));
         return script;

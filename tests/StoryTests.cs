@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -63,5 +65,265 @@ public class StoryTests : SceneTest
         Add<IfKeyDoor>().object1 = door3.gameObject;
         Host.Frame();
         Assert.True(door3.enabled);
+    }
+
+    static void Enter(Component trigger, Collider player) => trigger.gameObject.SendMessage("OnTriggerEnter", player);
+
+    static void Exit(Component trigger, Collider player) => trigger.gameObject.SendMessage("OnTriggerExit", player);
+
+    [Theory]
+    [InlineData(typeof(BaleyDrinkDialogue), 3)]
+    [InlineData(typeof(BaleyEscapeDialogue), 3)]
+    [InlineData(typeof(BaleyHeadacheDialogue), 3)]
+    [InlineData(typeof(BaleyHolyShitDialogue), 2)]
+    [InlineData(typeof(BaleyReaction), 3)]
+    [InlineData(typeof(BaleyRunOutDialogue), 3)]
+    [InlineData(typeof(BaleyWhatsThisDialogue), 3)]
+    [InlineData(typeof(BickelDialogue), 4)]
+    [InlineData(typeof(CityCrimeLabel), 3)]
+    [InlineData(typeof(CityWelcomeLabel), 4)]
+    [InlineData(typeof(DifferenceLabel), 4)]
+    [InlineData(typeof(HopeOneLabel), 4)]
+    [InlineData(typeof(NightAnimalsLabel), 4)]
+    [InlineData(typeof(PoliceMurderDialogue), 2)]
+    [InlineData(typeof(PoliceQuestionsDialogue), 3)]
+    [InlineData(typeof(Sc2PoliceTalk9), 4)]
+    [InlineData(typeof(TheLibrary), 4)]
+    [InlineData(typeof(TownLabel), 3)]
+    [InlineData(typeof(OnEnterTheNext), 3)]
+    public void J22_TimedCaptions(Type caption, float seconds)
+    {
+        var gameObject = Make(caption.Name);
+        var script = typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(caption).Invoke(gameObject, null);
+        Wire((Component)script, active: false);
+        Host.Frame();
+        Assert.Single(Host.Labels);
+        Host.Run(seconds - 0.1f);
+        Assert.Single(Host.Labels);
+        Host.Run(0.2f);
+        Assert.Empty(Host.Labels);
+    }
+
+    [Fact]
+    public void J22_PauseOrInventoryRemovesTheCaptionsEffect()
+    {
+        var escape = Wire(Add<BaleyEscapeDialogue>());
+        var reaction = Wire(Add<BaleyReaction>());
+        var library = Wire(Add<TheLibrary>());
+        var next = Wire(Add<OnEnterTheNext>(), active: false);
+        next.whatthe.active = true;
+        Host.Frame();
+        Assert.False(next.whatthe2.active);
+        Press("Inventory");
+        Assert.False(escape.whatthe);
+        Assert.False(reaction.whatthe);
+        Assert.False(library.guieffect);
+        Assert.False(next.whatthe);
+        Assert.True(next.whatthe2.active);
+
+        var late = Wire(Add<OnEnterTheNext>(), active: false);
+        Host.Run(3.1f);
+        Assert.True(late.whatthe2.active);
+        Assert.True(late.whatthe);
+        var paused = Wire(Add<TheLibrary>());
+        Host.Frame();
+        Press("Pausing Gamepad");
+        Assert.False(paused.guieffect);
+    }
+
+    [Theory]
+    [InlineData(typeof(EnterShowGUI), "Player2")]
+    [InlineData(typeof(EnterShowText), "Player2")]
+    [InlineData(typeof(HomelessManDialogue), "Player")]
+    [InlineData(typeof(PoliceMoveAlongDialogue), "Player")]
+    [InlineData(typeof(PoliceTroubleDialogue), "Player")]
+    [InlineData(typeof(PoliceWalkOnDialogue), "Player")]
+    public void J23_ProximityCaptions(Type caption, string tag)
+    {
+        var camera = MainCamera();
+        var trigger = Make(caption.Name);
+        var script = (Component)typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(caption).Invoke(trigger, null);
+        if (script is EnterShowText text) text.fadeOutTexture = new Texture2D(4, 4);
+        int Drawn() => Host.Labels.Count + Host.Textures.Count;
+        Host.Frame();
+        Assert.Equal(0, Drawn());
+
+        Enter(script, Player("Untagged"));
+        Host.Frame();
+        Assert.Equal(0, Drawn());
+        var player = Player(tag);
+        Enter(script, player);
+        Host.Frame();
+        Assert.Equal(1, Drawn());
+        camera.enabled = false;
+        Host.Frame();
+        Assert.Equal(0, Drawn());
+        camera.enabled = true;
+        Exit(script, player);
+        Host.Frame();
+        Assert.Equal(0, Drawn());
+    }
+
+    [Fact]
+    public void J24_Conversations()
+    {
+        MainCamera();
+        var player = Player();
+        var keep = Enumerable.Range(1, 5).Select(i => Make("HotelKeep" + i, active: i == 1)).ToArray();
+        var greeting = keep[0].AddComponent<HotelKeeperGreetingDialogue>();
+        (greeting.HotelKeep1, greeting.HotelKeep2) = (keep[0], keep[1]);
+        var sean = keep[1].AddComponent<BaleySeanGreetingDialogue>();
+        (sean.HotelKeep2, sean.HotelKeep3) = (keep[1], keep[2]);
+        var usual = keep[2].AddComponent<HotelKeeperUsualDialogue>();
+        (usual.HotelKeep3, usual.HotelKeep4) = (keep[2], keep[3]);
+        var uhYeah = keep[3].AddComponent<BaleyUhYeahDialogue>();
+        (uhYeah.HotelKeep4, uhYeah.HotelKeep5) = (keep[3], keep[4]);
+        keep[4].AddComponent<BaleyTakeCareDialogue>().HotelKeep5 = keep[4];
+        var lines = new[] { "Hotel Keeper \nHey Baley.", "Baley \nHey Sean, how's it going?", "Hotel Keeper \nEh, the usual you know?",
+            "Baley \nUh yeah...", "Baley \nTake care." };
+        Host.Frame();
+        for (var step = 0; step < 5; step++)
+        {
+            Enter(keep[step].transform, player);
+            Host.Frame();
+            Assert.Equal(new[] { lines[step] }, Host.Labels);
+            Press("Fire1");
+            Assert.False(keep[step].active);
+            if (step < 4) Assert.True(keep[step + 1].active);
+        }
+
+        var bartender = Wire(Add<BartenderDialogue>());
+        bartender.BarReplacement.active = false;
+        var mindy = Wire(Add<MindyDialogue>());
+        mindy.Mindy2.active = false;
+        var beer = Wire(Add<BaleyBeerDialogue>(), active: false);
+        beer.item1.active = true;
+        var target = beer.target.AddComponent<Animation>();
+        var police = Wire(Add<PoliceCameraDialogue>(), active: false);
+        police.CameraOffObject.active = true;
+        var owner = police.CameraOnObject.AddComponent<CasinoOwnerDialogue>();
+        owner.CameraOnObject = police.CameraOnObject;
+        Host.Frame();
+        foreach (var trigger in new Component[] { bartender, mindy, beer, police }) Enter(trigger, player);
+        Host.Frame();
+        Assert.Equal(4, Host.Labels.Count);
+        Press("Fire1");
+        Assert.Equal((false, true), (bartender.BarOriginal.active, bartender.BarReplacement.active));
+        Assert.Equal((false, true), (mindy.Mindy1.active, mindy.Mindy2.active));
+        Assert.Equal((false, true), ((bool)beer.item1, beer.item2.active));
+        Assert.Equal(new[] { "Bar_Get_Drink" }, target.played);
+        Assert.Equal((false, true), (police.CameraOffObject.active, police.CameraOnObject.active));
+        Host.Frame();
+        Assert.Equal(new[] { "Baley \nJust get me a beer" }, Host.Labels);
+        Press("Pausing");
+        Assert.Empty(Host.Labels);
+
+        Enter(owner, player);
+        Host.Frame();
+        Assert.Equal(new[] { "Casino Owner \nI keep telling you they weren't set up yet..." }, Host.Labels);
+        Press("LeftTrigger");
+        Assert.False(police.CameraOnObject.active);
+    }
+
+    [Fact]
+    public void J25_Choices()
+    {
+        MainCamera();
+        Collider player = Player(), bickel = Player("Player2");
+        var yes = Wire(Add<MindyCoffeeChoiceDialogue>(), active: false);
+        var no = Wire(Add<MindyCoffeeChoiceDialogue>(), active: false);
+        yes.Mindy2.active = no.Mindy2.active = true;
+        var hobo = Wire(Add<HoboDialogue>());
+        var hoboNo = Wire(Add<HoboDialogue>());
+        var alt = Wire(Add<HoboAltDialogue>());
+        var pills = Wire(Add<BaleyPillInteraction>(), active: false);
+        var pillsNo = Wire(Add<BaleyPillInteraction>(), active: false);
+        pills.pill1.active = pillsNo.pill1.active = pills.pill2.active = true;
+        var knife = Wire(Add<KnifeStealController>(), active: false);
+        var knifeNo = Wire(Add<KnifeStealController>(), active: false);
+        knife.knife.active = knife.knifeobject.active = knifeNo.knife.active = knifeNo.knifeobject.active = knife.END2.active = true;
+        Host.Frame();
+
+        Enter(hobo, player);
+        Host.Frame();
+        Assert.Empty(Host.Labels);
+        foreach (var trigger in new Component[] { yes, pills, knife }) Enter(trigger, player);
+        Enter(hobo, bickel);
+        Enter(alt, bickel);
+        Host.Frame();
+        Assert.Equal(5, Host.Labels.Count);
+        Press("Fire1");
+        Assert.Equal(Flags(false, true, false, false), Active(yes));
+        Assert.Equal((false, true, false, false, true, true, false, 0), (hobo.item0.active, hobo.item1.active, hobo.beer1.active,
+            hobo.turnton.active, hobo.hoboScene3.active, hobo.deadKidTurnt.active, (bool)hobo.objectText, PlayerPrefs.GetInt("aaBoozeOn")));
+        Assert.Equal((false, true, false, true, false), (alt.item0.active, alt.item1.active, alt.child1.active, alt.hoboScene3.active, (bool)alt.objectText));
+        Assert.Equal(Flags(false, false, true, true, true, true, true, true, true, false, false, true, true, true, true, false, true, false, false),
+            Active(pills).Take(19).ToArray());
+        Assert.Equal(Flags(false, true, true, true, true, false, true, true, false, true, false, true, false, true, false, true, true),
+            new[] { knife.knife, knife.knifeinv, knife.knifeinv2, knife.knifeinv3, knife.knifeinv4, knife.knifeobject, knife.knifescene2,
+                knife.END1, knife.END2, knife.END11, knife.END22, knife.END111, knife.END222, knife.END1hidden, knife.END2hidden,
+                knife.turnton, knife.turntonknife1 }.Select(o => o.active).ToArray());
+        Host.Frame();
+        Assert.Equal(3, Host.Labels.Count); // the coffee offer and both hobos still ask; the pills and knife are done
+
+        foreach (var trigger in new Component[] { no, pillsNo, knifeNo }) Enter(trigger, player);
+        Enter(hoboNo, bickel);
+        Press("Fire2");
+        Assert.Equal(Flags(false, false, true, true), Active(no));
+        Assert.False(hoboNo.hoboint);
+        Assert.False(hoboNo.objectText);
+        Assert.True(hoboNo.item0.active);
+        Assert.Equal((false, true, false), (pillsNo.pill1.active, pillsNo.newInteraction.active, pillsNo.pillinv.active));
+        Assert.Equal((true, false, false), (knifeNo.knife.active, knifeNo.knifeobject.active, knifeNo.knifeinv.active));
+    }
+
+    [Fact]
+    public void J26_Pickups()
+    {
+        MainCamera();
+        Collider player = Player(), bickel = Player("Player2");
+        var item = Wire(Add<ItemPickupTrigger>(), active: false);
+        item.item0.active = true;
+        var drink = Wire(Add<DrinkPickup>(), active: false);
+        drink.item0.active = drink.hobo2.active = drink.thebeer.active = true;
+        var pill = Wire(Add<NewGuyPillPickup>());
+        pill.pillinv.active = false;
+        var knife = Wire(Add<KnifeSwitch>());
+        knife.knife1.active = false;
+        var baleyKnife = Wire(Add<BaleyKnifeSwitch>());
+        baleyKnife.knife2.active = false;
+        var coffee = Wire(Add<CoffeeDrinkTrigger>(), active: false);
+        coffee.coffeeobject.active = true;
+        var key = Add<IfKeyTurnOn>();
+        Host.Frame();
+
+        foreach (var trigger in new Component[] { item, pill, knife, baleyKnife, coffee, key }) Enter(trigger, player);
+        Enter(drink, bickel);
+        Host.Frame();
+        Assert.Equal(6, Host.Labels.Count);
+        Press("Fire1");
+        Assert.Equal((false, true), ((bool)item.item0, item.item1.active));
+        Assert.Equal(Flags(false, false, true, true, true, true, false, true), new[] { drink.item0, drink.hobo2, drink.hobo3, drink.beer1,
+            drink.beer2, drink.beer3, drink.thebeer, drink.turnton }.Select(o => o && o.active).ToArray());
+        Assert.Equal(Flags(false, false, true), Active(pill));
+        Assert.Equal(Flags(false, true), Active(knife));
+        Assert.Equal(Flags(false, true), Active(baleyKnife));
+        Assert.Equal(Flags(false, false, true, true, true, true, false, true), new[] { coffee.booz, coffee.coffeeobject, coffee.CopDrink,
+            coffee.EndScene1, coffee.bar3, coffee.hide, coffee.objgui1, coffee.flash }.Select(o => o && o.active).ToArray());
+        Assert.Equal(1, PlayerPrefs.GetInt("TheKeyIsOn"));
+        Host.Frame();
+        Assert.Equal(new[] { "LMB to interact", "LMB to \nTake the Drink", "LMB to \nTake a Drink" }, Host.Labels);
+        Press("Pausing");
+        Assert.Empty(Host.Labels);
+
+        // The next scene shows what was taken.
+        var hasKey = Wire(Add<IfKey>(), active: false);
+        var onIf = Wire(Add<IfObjectIsOn>(), active: false);
+        var offIf = Wire(Add<IfObjectIsOn>(), active: false);
+        onIf.object1.active = true;
+        Host.Frame();
+        Assert.True(hasKey.object1.active);
+        Assert.True(onIf.object2.active);
+        Assert.False(offIf.object2.active);
     }
 }
