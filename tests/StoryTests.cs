@@ -326,4 +326,193 @@ public class StoryTests : SceneTest
         Assert.True(onIf.object2.active);
         Assert.False(offIf.object2.active);
     }
+
+    [Fact]
+    public void J28_CutscenesHandOverInTime()
+    {
+        var one = Wire(Add<ChapterOneIntro>(), active: false);
+        one.AnimationCamera.active = one.chapter1.active = true;
+        var two = Wire(Add<ChapterTwoIntro>(), active: false);
+        two.AnimationCamera.active = true;
+        two.playerCamera.AddComponent<AudioSource>();
+        var sequence = Wire(Add<IntroSequence>(), active: false);
+        sequence.scene2opening.active = sequence.casinoOld.active = true;
+        var early = Wire(Add<IntroTextEarly>(), active: false);
+        var late = Wire(Add<IntroTextLate>(), active: false);
+        var opening = Wire(Add<Sc3Opening1>(), active: false);
+        opening.chapterText.active = true;
+        opening.playerCamera.AddComponent<AudioSource>();
+        var jump = Wire(Add<ShowJump>(), active: false);
+        var mister = Wire(Add<MisterDissapearing>());
+        var cops = Wire(Add<CopsScriptSwitch>(), active: false);
+        cops.copObject.active = true;
+        var music = Wire(Add<zzStartAudioIntro>(), active: false);
+        var intro = Add<zzCameratrans>();
+        intro.self = intro.gameObject;
+        Wire(intro, active: false);
+
+        Host.Run(0.95f);
+        Assert.False(music.misc.active);
+        Assert.False(intro.text1.active);
+        Assert.Equal(new[] { "RMB to Skip" }, Host.Labels);
+        Host.Run(0.1f);
+        Assert.True(music.misc.active);
+        Assert.True(intro.text1.active);
+        Host.Run(2);
+        Assert.False(mister.MISTER);
+        Host.Run(1);
+        Assert.True(early.text2.active);
+        Assert.True(opening.ohshit.active);
+        Assert.False(sequence.inttext1.active);
+        Host.Run(1);
+        Assert.True(sequence.inttext1.active);
+        Host.Run(1);
+        Assert.True(intro.text2.active);
+        Assert.False(jump.jumpingThing.active);
+        Host.Run(1);
+        Assert.True(jump.jumpingThing.active && jump.self.active);
+        Assert.False(opening.Player.active);
+        Assert.False(intro.player1.active);
+        Host.Run(3);
+        Assert.Equal(Flags(true, true, true, false), new[] { opening.Player, opening.PlayerPause, opening.invmenu, opening.chapterText }.Select(o => o.active).ToArray());
+        Assert.True(opening.playerCamera.GetComponent<AudioSource>().played > 0);
+        Assert.False(opening.AnimationCamera);
+        Assert.Equal(Flags(true, true, true, true, true), new[] { intro.player1, intro.InventoryObject, intro.EscapeMenuObject, intro.object1,
+            intro.InteractionObject }.Select(o => o.active).ToArray());
+        Assert.False(intro);
+        Assert.True(sequence.inttext2.active);
+        Host.Run(3);
+        Assert.True(late.text2.active);
+        Assert.False(sequence.inttext3.active);
+        Host.Run(3);
+        Assert.True(sequence.inttext3.active);
+        Assert.False(cops.copObject);
+        Assert.True(cops.copReplacementObject.active);
+        Assert.False(two.MainCamera.active);
+        Host.Run(2);
+        Assert.Equal(Flags(true, true, false, true, true), new[] { two.MainCamera, two.PlayerPause, two.AnimationCamera, two.InvObj2, two.GUIstart }
+            .Select(o => o.active).ToArray());
+        Assert.True(two.playerCamera.GetComponent<AudioSource>().played > 0);
+        Assert.False(two.chapter2);
+        Assert.False(one.MainCamera.active);
+        Host.Run(1);
+        Assert.Equal(Flags(true, true, true), new[] { one.MainCamera, one.PlayerPause, one.invmenu }.Select(o => o.active).ToArray());
+        Assert.False(one.AnimationCamera || one.chapter1);
+        Assert.False(sequence.inttext4.active);
+        Host.Run(1);
+        Assert.True(sequence.inttext4.active);
+        Assert.True(sequence.scene2opening);
+        Host.Run(8);
+        Assert.False(sequence.scene2opening);
+        Assert.Equal((true, false, true), (sequence.scene2start.active, sequence.casinoOld.active, sequence.casinoNew.active));
+    }
+
+    [Fact]
+    public void J28_RightClickSkipsAtOnce()
+    {
+        var camera = Wire(Add<CameraSkipIntro>(), active: false);
+        var intro = Wire(Add<IntroSkip>(), active: false);
+        intro.casinoOld.active = true;
+        var opening = Wire(Add<Sc3Opening1Skip>(), active: false);
+        opening.chapterText.active = true;
+        opening.playerCamera.AddComponent<AudioSource>();
+        var prompt = Wire(Add<SkipPrompt>(), active: false);
+        var escape = Wire(Add<EscapeSkip>(), active: false);
+        escape.escapeObject.active = true;
+        var trans = Add<zzCameratrans>();
+        trans.self = trans.gameObject;
+        Wire(trans, active: false);
+        Host.Frame();
+        Assert.Equal(6, Host.Labels.Count(label => label == "RMB to Skip"));
+
+        Press("Fire2");
+        Assert.Equal(Flags(true, true, true), new[] { camera.MainCamera, camera.PlayerPause, camera.invmenu }.Select(o => o.active).ToArray());
+        Assert.False(camera.AnimationCamera || camera.chapter1);
+        Assert.Equal((false, true, false, true), ((bool)intro.scene2opening, intro.scene2start.active, intro.casinoOld.active, intro.casinoNew.active));
+        Assert.Equal(Flags(true, true, true, false), new[] { opening.MainCamera, opening.PlayerPause, opening.invmenu, opening.chapterText }
+            .Select(o => o.active).ToArray());
+        Assert.Equal(1, opening.playerCamera.GetComponent<AudioSource>().played);
+        Assert.False(opening.AnimationCamera);
+        Assert.Equal((false, true), ((bool)prompt.Open, prompt.Open2.active));
+        Assert.Equal(Flags(true, true, true, true, false), new[] { escape.player, escape.invobject, escape.playerpause, escape.pillzThing,
+            escape.escapeObject }.Select(o => o.active).ToArray());
+        Assert.False(escape.escapeanim || escape.escapeobject2);
+        Assert.False(trans);
+        Assert.True(trans.player1.active && trans.InventoryObject.active && trans.InteractionObject.active);
+    }
+
+    [Fact]
+    public void J28_SceneFourTrigger()
+    {
+        var trigger = Wire(Add<SceneFourTrigger>(), active: false);
+        trigger.playerpause.active = trigger.contholder1.active = trigger.scene3.active = trigger.baleySlider.active = true;
+        foreach (var character in new[] { trigger.charPlayer1, trigger.charPlayer2 })
+        {
+            character.active = true;
+            character.AddComponent<CharacterController>();
+            character.AddComponent<FPSInputController>();
+            character.AddComponent<RunAndCrouch>();
+        }
+        Host.Frame();
+        Enter(trigger, Player());
+        Host.Frame();
+        Assert.True(trigger.misc.active && trigger.misc2.active);
+        Assert.Equal((false, false, true, true), (trigger.playerpause.active, trigger.contholder1.active, trigger.contholder2.active, trigger.charCraz1.active));
+        Assert.False(trigger.charPlayer1.GetComponent<FPSInputController>().enabled);
+        Assert.False(trigger.charPlayer2.GetComponent<RunAndCrouch>().enabled);
+        Assert.True(trigger.scene3.active);
+        Host.Run(6);
+        Assert.Equal(Flags(false, false, true, false, true, true, true), new[] { trigger.baleySlider, trigger.charPlayer1, trigger.scene4,
+            trigger.scene3, trigger.direclight4, trigger.radio2, trigger.pyscho1 }.Select(o => o.active).ToArray());
+    }
+
+    [Fact]
+    public void J29_CoffeeScenes()
+    {
+        var handoff = Wire(Add<CoffeeHandoffTimer>(), active: false);
+        handoff.beer2.active = handoff.BarCup.active = true;
+        var barkeeper = handoff.target.AddComponent<Animation>();
+        var pot = Wire(Add<CoffeePotTimer>(), active: false);
+        pot.coffeeinhand.active = pot.coffeepothand.active = true;
+        Host.Run(3.95f);
+        Assert.False(handoff.beerhand.active);
+        Host.Run(0.1f);
+        Assert.True(handoff.beerhand.active);
+        Assert.False(handoff.beer2);
+        Host.Run(1);
+        Assert.Equal((true, false, false, true), (pot.coffeepot.active, pot.coffeepothand.active, pot.coffee.active, pot.coffeeinhand.active));
+        Host.Run(1);
+        Assert.Equal((true, false), (pot.coffee.active, pot.coffeeinhand.active));
+        Host.Run(2);
+        Assert.True(handoff.beer.active);
+        Assert.False(handoff.beerhand);
+        Assert.True(handoff.BarCup);
+        Host.Run(2);
+        Assert.False(handoff.BarCup);
+        Assert.Equal("Bar_Breathing", barkeeper.played.Distinct().Single());
+
+        MainCamera();
+        var mindy = Wire(Add<MindyCoffeeScene>(), active: false);
+        mindy.Mindy3.active = mindy.coffeepot.active = true;
+        mindy.coffeehand.AddComponent<AudioSource>();
+        var hands = mindy.target.AddComponent<Animation>();
+        Host.Frame();
+        Enter(mindy, Player());
+        Host.Frame();
+        Assert.Equal(new[] { "Mindy \nHere's a cup for you sweety." }, Host.Labels);
+        Press("Fire1");
+        Assert.Equal((false, true), (mindy.Mindy3.active, mindy.Mindy32.active));
+        Assert.Equal(new[] { "MindyHanding" }, hands.played);
+        Host.Run(1.05f);
+        Assert.True(mindy.coffeehand.active);
+        Assert.True(mindy.coffeepot.active);
+        Host.Run(1);
+        Assert.Equal((false, true), (mindy.coffeepot.active, mindy.coffeepothand.active));
+        Assert.Equal(0, mindy.coffeehand.GetComponent<AudioSource>().played);
+        Host.Run(1);
+        Assert.Equal(1, mindy.coffeehand.GetComponent<AudioSource>().played);
+        Assert.False(mindy.coffeincup.active);
+        Host.Run(1);
+        Assert.True(mindy.coffeincup.active);
+    }
 }
