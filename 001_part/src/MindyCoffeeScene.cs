@@ -23,7 +23,7 @@ public class MindyCoffeeScene : MonoBehaviour
 
 	public virtual void Update()
 	{
-		if (Input.GetButtonDown("Fire1") || Input.GetButtonDown("Pausing Gamepad"))
+		if (Input.GetButtonDown("Fire1") || Input.GetButtonDown("LeftTrigger"))
 		if (enter)
 		{
 			Mindy3.active = false;
@@ -37,8 +37,6 @@ public class MindyCoffeeScene : MonoBehaviour
 			Invoke("actualcoffee", (float)4);
 		}
 
-		// "Pausing Gamepad" is checked above first, so one press starts the scene and then hides
-		// the caption.
 		if (Input.GetButtonDown("Pausing") || Input.GetButtonDown("Inventory") || Input.GetButtonDown("Pausing Gamepad"))
 		{
 			enter = false;
