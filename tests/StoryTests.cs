@@ -500,7 +500,11 @@ public class StoryTests : SceneTest
         Enter(mindy, Player());
         Host.Frame();
         Assert.Equal(new[] { "Mindy \nHere's a cup for you sweety." }, Host.Labels);
-        Press("Fire1");
+        Press("Pausing Gamepad"); // pausing only hides the caption
+        Assert.Empty(Host.Labels);
+        Assert.True(mindy.Mindy3.active);
+        Enter(mindy, Player());
+        Press("LeftTrigger");
         Assert.Equal((false, true), (mindy.Mindy3.active, mindy.Mindy32.active));
         Assert.Equal(new[] { "MindyHanding" }, hands.played);
         Host.Run(1.05f);
