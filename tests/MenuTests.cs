@@ -7,42 +7,45 @@ using Xunit;
 /// <summary>Jobs J14 to J21: menus, pause, inventory, saving, endings and the achievement.</summary>
 public class MenuTests : SceneTest
 {
+    /// <summary>
+    /// The pause scripts' objects in field order: PauseMenu, CharacterYo, CharacterYoCam, OPMenu,
+    /// OP2Menu, AreYouSure 1 to 3, invmenu, systemmenu, controlmenu, menumusic.
+    /// </summary>
+    static bool[] PauseState(bool paused) =>
+        Flags(paused, !paused, !paused, false, false, false, false, false, !paused, false, false, paused);
+
+    /// <summary>A resume button linked to the pause script's objects, and to its object as pauseController.</summary>
+    static T Resume<T>(Component pause) where T : Component
+    {
+        var resume = Add<T>();
+        foreach (var field in typeof(T).GetFields())
+            field.SetValue(resume, pause.GetType().GetField(field.Name)?.GetValue(pause) ?? pause.gameObject);
+        return resume;
+    }
+
     [Fact]
     public void J17_Pause()
     {
         var pause = Wire(Add<PAUSEFINAL>());
         pause.PauseMenu.active = pause.menumusic.active = false;
+        pause.OPMenu.active = pause.AreYouSure2.active = true;
         Host.Frame();
 
         Press("Pausing");
         Assert.True(pause.isPaused);
-        Assert.True(pause.PauseMenu.active);
-        Assert.True(pause.menumusic.active);
-        Assert.False(pause.CharacterYo.active);
-        Assert.False(pause.CharacterYoCam.active);
-        Assert.False(pause.invmenu.active);
-        Assert.False(pause.OPMenu.active);
+        Assert.Equal(PauseState(true), Active(pause));
         Assert.Equal(0f, Time.timeScale);
-
+        pause.controlmenu.active = true;
         Press("Pausing");
         Assert.False(pause.isPaused);
-        Assert.False(pause.PauseMenu.active);
-        Assert.False(pause.menumusic.active);
-        Assert.True(pause.CharacterYo.active);
-        Assert.True(pause.CharacterYoCam.active);
-        Assert.True(pause.invmenu.active);
+        Assert.Equal(PauseState(false), Active(pause));
         Assert.Equal(1f, Time.timeScale);
 
         // The resume button clears isPaused by name, so the next press pauses again.
         Press("Pausing");
-        var resume = Add<ResumeGameButton>();
-        resume.pauseController = pause.gameObject;
-        (resume.PauseMenu, resume.CharacterYo, resume.CharacterYoCam) = (pause.PauseMenu, pause.CharacterYo, pause.CharacterYoCam);
-        (resume.invmenu, resume.menumusic) = (pause.invmenu, pause.menumusic);
-        Click(resume);
+        Click(Resume<ResumeGameButton>(pause));
         Assert.False(pause.isPaused);
-        Assert.Equal((false, true, true, true, false), (pause.PauseMenu.active, pause.CharacterYo.active,
-            pause.CharacterYoCam.active, pause.invmenu.active, pause.menumusic.active));
+        Assert.Equal(PauseState(false), Active(pause));
         Assert.Equal(1f, Time.timeScale);
         Press("Pausing");
         Assert.True(pause.isPaused);
@@ -51,19 +54,15 @@ public class MenuTests : SceneTest
         Host.Frame();
         Press("Inventory");
         Assert.True(vdPause.isPaused);
-        Assert.Equal((true, false, false), (vdPause.PauseMenu.active, vdPause.CharacterYo.active, vdPause.invmenu.active));
+        Assert.Equal(PauseState(true), Active(vdPause));
         Assert.Equal(0f, Time.timeScale);
         Press("Pausing Gamepad");
         Assert.False(vdPause.isPaused);
-        Assert.Equal((false, true, true), (vdPause.PauseMenu.active, vdPause.CharacterYo.active, vdPause.invmenu.active));
+        Assert.Equal(PauseState(false), Active(vdPause));
         Press("Pausing");
-        var vdResume = Add<ResumeButton>();
-        vdResume.pauseController = vdPause.gameObject;
-        (vdResume.PauseMenu, vdResume.CharacterYo, vdResume.CharacterYoCam) = (vdPause.PauseMenu, vdPause.CharacterYo, vdPause.CharacterYoCam);
-        (vdResume.invmenu, vdResume.menumusic) = (vdPause.invmenu, vdPause.menumusic);
-        Click(vdResume);
+        Click(Resume<ResumeButton>(vdPause));
         Assert.False(vdPause.isPaused);
-        Assert.Equal((false, true, true), (vdPause.PauseMenu.active, vdPause.CharacterYo.active, vdPause.invmenu.active));
+        Assert.Equal(PauseState(false), Active(vdPause));
         Assert.Equal(1f, Time.timeScale);
     }
 

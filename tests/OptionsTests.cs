@@ -40,6 +40,16 @@ public class OptionsTests : SceneTest
         Assert.Equal(end, RenderSettings.fogEndDistance);
     }
 
+    static void FogButton<T>(Camera camera, string slot, float start, float end, float clip, int saved) where T : Component
+    {
+        var button = Add<T>();
+        typeof(T).GetField(slot).SetValue(button, camera.gameObject);
+        Click(button);
+        AssertFog(start, end);
+        Assert.Equal(clip, camera.farClipPlane);
+        Assert.Equal(saved, PlayerPrefs.GetInt("aFogSet"));
+    }
+
     [Fact]
     public void J03_Fog()
     {
@@ -56,48 +66,18 @@ public class OptionsTests : SceneTest
         Assert.Equal(1000, camera.farClipPlane);
 
         // Each button gets one camera; its empty slots are skipped.
-        var high = Add<aFogHigh>();
-        high.cam8 = camera.gameObject;
-        Click(high);
-        AssertFog(5, 50);
-        Assert.Equal(50, camera.farClipPlane);
-        Assert.Equal(3, PlayerPrefs.GetInt("aFogSet"));
+        FogButton<aFogHigh>(camera, "cam8", 5, 50, 50, 3);
         Host.Frame();
-        Assert.Equal((true, false, false), (dots.dots1.active, dots.dots2.active, dots.dots3.active));
-
-        var normal = Add<aFogNormal>();
-        normal.cam1 = camera.gameObject;
-        Click(normal);
-        AssertFog(10, 75);
-        Assert.Equal(75, camera.farClipPlane);
-        Assert.Equal(2, PlayerPrefs.GetInt("aFogSet"));
+        Assert.Equal(Flags(true, false, false), Active(dots));
+        FogButton<aFogNormal>(camera, "cam1", 10, 75, 75, 2);
         Host.Frame();
-        Assert.Equal((false, true, false), (dots.dots1.active, dots.dots2.active, dots.dots3.active));
-
-        var low = Add<aFogLow>();
-        low.cam4 = camera.gameObject;
-        Click(low);
-        AssertFog(15, 90);
-        Assert.Equal(100, camera.farClipPlane);
-        Assert.Equal(1, PlayerPrefs.GetInt("aFogSet"));
+        Assert.Equal(Flags(false, true, false), Active(dots));
+        FogButton<aFogLow>(camera, "cam4", 15, 90, 100, 1);
         Host.Frame();
-        Assert.Equal((false, false, true), (dots.dots1.active, dots.dots2.active, dots.dots3.active));
-
-        var vdHigh = Add<vd_Fog_High>();
-        vdHigh.cam2 = camera.gameObject;
-        Click(vdHigh);
-        AssertFog(5, 50);
-        Assert.Equal((50f, 3), (camera.farClipPlane, PlayerPrefs.GetInt("aFogSet")));
-        var vdNormal = Add<vd_Fog_Normal>();
-        vdNormal.cam7 = camera.gameObject;
-        Click(vdNormal);
-        AssertFog(10, 75);
-        Assert.Equal((75f, 2), (camera.farClipPlane, PlayerPrefs.GetInt("aFogSet")));
-        var lowButton = Add<FogLowButton>();
-        lowButton.cam3 = camera.gameObject;
-        Click(lowButton);
-        AssertFog(15, 90);
-        Assert.Equal((100f, 1), (camera.farClipPlane, PlayerPrefs.GetInt("aFogSet")));
+        Assert.Equal(Flags(false, false, true), Active(dots));
+        FogButton<vd_Fog_High>(camera, "cam2", 5, 50, 50, 3);
+        FogButton<vd_Fog_Normal>(camera, "cam7", 10, 75, 75, 2);
+        FogButton<FogLowButton>(camera, "cam3", 15, 90, 100, 1);
 
         // At the next scene's start the saved preset comes back.
         PlayerPrefs.SetInt("aFogSet", 3);

@@ -12,7 +12,7 @@ namespace UnityEngine
 {
     public static class Host
     {
-        internal sealed record Pending(MonoBehaviour owner, string method, float due);
+        internal sealed record Pending(MonoBehaviour Owner, string Method, float Due);
 
         sealed class Routine
         {
@@ -64,7 +64,7 @@ namespace UnityEngine
 
         public static void SetAxis(string name, float value) => Input.axes[name] = value;
 
-        /// <summary>Runs frames of the given length for about this many seconds of real time.</summary>
+        /// <summary>Runs frames of the given length, this many seconds' worth.</summary>
         public static void Run(float seconds, float frame = 1f / 60)
         {
             for (var t = 0f; t < seconds - frame / 2; t += frame) Frame(frame);
@@ -96,10 +96,10 @@ namespace UnityEngine
                 foreach (var script in Scripts())
                     if (script.started && Live(script)) Call(script, message);
 
-            var due = invokes.FindAll(p => p.due <= time);
-            invokes.RemoveAll(p => p.due <= time);
+            var due = invokes.FindAll(p => p.Due <= time);
+            invokes.RemoveAll(p => p.Due <= time);
             foreach (var pending in due)
-                if (pending.owner) Call(pending.owner, pending.method);
+                if (pending.Owner) Call(pending.Owner, pending.Method);
             foreach (var routine in routines.ToList())
                 if (routine.wakeAt <= time && routine.frame < frameCount)
                 {
