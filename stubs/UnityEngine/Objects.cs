@@ -11,9 +11,8 @@ namespace UnityEngine
     public class Object
     {
         internal bool destroyed;
-        string objectName;
 
-        public virtual string name { get => objectName; set => objectName = value; }
+        public virtual string name { get; set; }
 
         /// <summary>Removes the object at the end of the frame; a null or destroyed one is ignored.</summary>
         public static void Destroy(Object obj)
