@@ -176,6 +176,15 @@ public class OptionsTests : SceneTest
         Assert.Equal(new Color(0.2f, 0.2f, 0.2f), RenderSettings.ambientLight);
     }
 
+    /// <summary>Clicks a frame-rate button: only the marker of its code (1 to 3) shows, and the code is saved.</summary>
+    static void FrameButton<T>(int code, bool active = true) where T : Component
+    {
+        var button = Wire(Add<T>(), active);
+        Click(button);
+        Assert.Equal(new[] { 1, 2, 3 }.Select(c => c == code).ToArray(), Active(button));
+        Assert.Equal(code, PlayerPrefs.GetInt("FramesPerSecond"));
+    }
+
     [Fact]
     public void J05_FrameRateChoice()
     {
@@ -185,35 +194,16 @@ public class OptionsTests : SceneTest
         Host.Frame();
 
         foreach (var marker in markers) marker.active = false;
-        var frame60 = Wire(Add<Frame60>());
-        Click(frame60);
-        Assert.Equal(Flags(false, true, false), Active(frame60));
-        Assert.Equal(2, PlayerPrefs.GetInt("FramesPerSecond"));
+        FrameButton<Frame60>(2);
         Host.Frame();
         Assert.Equal(Flags(false, true, false), Active(dots));
-        var frame120 = Wire(Add<Frame120>());
-        Click(frame120);
-        Assert.Equal(Flags(false, false, true), Active(frame120));
-        Assert.Equal(3, PlayerPrefs.GetInt("FramesPerSecond"));
-        var frame30 = Wire(Add<Frame30>(), active: false);
-        Click(frame30);
-        Assert.Equal(Flags(true, false, false), Active(frame30));
-        Assert.Equal(1, PlayerPrefs.GetInt("FramesPerSecond"));
+        FrameButton<Frame120>(3);
+        FrameButton<Frame30>(1, active: false);
         Host.Frame();
         Assert.Equal(Flags(true, false, false), Active(dots));
-
-        var vd30 = Wire(Add<vd_Frame30>());
-        Click(vd30);
-        Assert.Equal(Flags(true, false, false), Active(vd30));
-        Assert.Equal(1, PlayerPrefs.GetInt("FramesPerSecond"));
-        var vd60 = Wire(Add<vd_Frame60>());
-        Click(vd60);
-        Assert.Equal(Flags(false, true, false), Active(vd60));
-        Assert.Equal(2, PlayerPrefs.GetInt("FramesPerSecond"));
-        var vd120 = Wire(Add<vd_Frame120>());
-        Click(vd120);
-        Assert.Equal(Flags(false, false, true), Active(vd120));
-        Assert.Equal(3, PlayerPrefs.GetInt("FramesPerSecond"));
+        FrameButton<vd_Frame30>(1);
+        FrameButton<vd_Frame60>(2);
+        FrameButton<vd_Frame120>(3);
 
         Click(byName);
         Assert.Equal(Flags(true, false, false), markers.Select(m => m.active).ToArray());
