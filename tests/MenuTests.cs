@@ -1,5 +1,5 @@
-using System;
 using System.Linq;
+using System.Reflection;
 using Steamworks;
 using UnityEngine;
 using Xunit;
@@ -116,13 +116,12 @@ public class MenuTests : SceneTest
     public void J14_EveryButtonTintsOnHover()
     {
         var buttons = typeof(AudioOff).Assembly.GetTypes()
-            .Where(t => t.IsSubclassOf(typeof(MonoBehaviour)) && t.GetMethod("OnMouseEnter", (System.Reflection.BindingFlags)~0) != null).ToList();
+            .Where(t => t.IsSubclassOf(typeof(MonoBehaviour)) && t.GetMethod("OnMouseEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic) != null).ToList();
         Assert.True(buttons.Count > 100);
         foreach (var type in buttons)
         {
-            var button = Make(type.Name);
-            var material = button.AddComponent<MeshRenderer>().material;
-            typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(type).Invoke(button, null);
+            var button = Add(type).gameObject;
+            var material = button.GetComponent<Renderer>().material;
             button.SendMessage("OnMouseEnter");
             var hover = material.color;
             button.SendMessage("OnMouseExit");

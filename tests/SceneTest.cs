@@ -1,4 +1,6 @@
+using System;
 using System.Linq;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -21,12 +23,17 @@ public abstract class SceneTest
     }
 
     /// <summary>A scene object holding one script (and a renderer, as menu buttons have).</summary>
-    protected static T Add<T>(string name = null) where T : Component
+    protected static T Add<T>() where T : Component
     {
-        var gameObject = Make(name ?? typeof(T).Name);
+        var gameObject = Make(typeof(T).Name);
         gameObject.AddComponent<MeshRenderer>();
         return gameObject.AddComponent<T>();
     }
+
+    /// <summary>Add, for a script type known only at run time.</summary>
+    protected static Component Add(Type script) => (Component)typeof(SceneTest)
+        .GetMethod(nameof(Add), 1, BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null)
+        .MakeGenericMethod(script).Invoke(null, null);
 
     /// <summary>
     /// Fills every empty GameObject field of the script with a new scene object named after the

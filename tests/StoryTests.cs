@@ -93,9 +93,7 @@ public class StoryTests : SceneTest
     [InlineData(typeof(OnEnterTheNext), 3)]
     public void J22_TimedCaptions(Type caption, float seconds)
     {
-        var gameObject = Make(caption.Name);
-        var script = typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(caption).Invoke(gameObject, null);
-        Wire((Component)script, active: false);
+        Wire(Add(caption), active: false);
         Host.Frame();
         Assert.Single(Host.Labels);
         Host.Run(seconds - 0.1f);
@@ -141,8 +139,7 @@ public class StoryTests : SceneTest
     public void J23_ProximityCaptions(Type caption, string tag)
     {
         var camera = MainCamera();
-        var trigger = Make(caption.Name);
-        var script = (Component)typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(caption).Invoke(trigger, null);
+        var script = Add(caption);
         if (script is EnterShowText text) text.fadeOutTexture = new Texture2D(4, 4);
         int Drawn() => Host.Labels.Count + Host.Textures.Count;
         Host.Frame();
