@@ -60,7 +60,7 @@ public static class Program
         dots.dots1 = Obj("sound on dot", false);
         dots.dots2 = Obj("sound off dot", false);
 
-        var script = new SortedDictionary<int, (string what, Action act)>
+        var script = new Dictionary<int, (string what, Action act)>
         {
             [0] = ("walk forward", () => Host.SetAxis("Vertical", 1)),
             [60] = ("click", () => Host.Press("Fire1")),
