@@ -312,41 +312,33 @@ public class OptionsTests : SceneTest
         camera.GetComponent<Vignetting>(), camera.GetComponent<AntialiasingAsPostEffect>()
     }.Select(effect => effect.enabled).ToArray();
 
+    /// <summary>Clicks an image-effects button with cameras in the given slots: their four effects follow, and the choice is saved.</summary>
+    static void EffectsButton<T>(bool on, params (string slot, GameObject camera)[] cameras) where T : Component
+    {
+        var button = Add<T>();
+        foreach (var (slot, camera) in cameras) typeof(T).GetField(slot).SetValue(button, camera);
+        Click(button);
+        Assert.All(cameras.SelectMany(c => Effects(c.camera)), enabled => Assert.Equal(on, enabled));
+        Assert.Equal(on ? 1 : 0, PlayerPrefs.GetInt("aIMEF"));
+    }
+
     [Fact]
     public void J08_ImageEffects()
     {
         var dots = Wire(Add<zIMEDots>());
         GameObject first = EffectCamera(), last = EffectCamera();
-        var off = Add<aImageEffectsOff>();
-        off.EffectCamera1 = first;
-        off.EffectCamera15 = last;
-        Click(off);
-        Assert.All(Effects(first).Concat(Effects(last)), Assert.False);
-        Assert.Equal(0, PlayerPrefs.GetInt("aIMEF"));
+        EffectsButton<aImageEffectsOff>(false, ("EffectCamera1", first), ("EffectCamera15", last));
         Assert.True(PlayerPrefs.HasKey("aIMEF"));
         Host.Frame();
         Assert.Equal(Flags(false, true), Active(dots));
 
-        var on = Add<aImageEffectsOn>();
-        on.EffectCamera8 = last;
-        Click(on);
-        Assert.All(Effects(last), Assert.True);
+        EffectsButton<aImageEffectsOn>(true, ("EffectCamera8", last));
         Assert.All(Effects(first), Assert.False);
-        Assert.Equal(1, PlayerPrefs.GetInt("aIMEF"));
         Host.Frame();
         Assert.Equal(Flags(true, false), Active(dots));
 
-        var vdOff = Add<vd_ImageEffectsOff>();
-        vdOff.cam9 = last;
-        Click(vdOff);
-        Assert.All(Effects(last), Assert.False);
-        Assert.Equal(0, PlayerPrefs.GetInt("aIMEF"));
-        var vdOn = Add<vd_ImageEffectsOn>();
-        vdOn.cam2 = first;
-        vdOn.cam15 = last;
-        Click(vdOn);
-        Assert.All(Effects(first).Concat(Effects(last)), Assert.True);
-        Assert.Equal(1, PlayerPrefs.GetInt("aIMEF"));
+        EffectsButton<vd_ImageEffectsOff>(false, ("cam9", last));
+        EffectsButton<vd_ImageEffectsOn>(true, ("cam2", first), ("cam15", last));
 
         // At the next scene's start the saved choice is applied.
         PlayerPrefs.SetInt("aIMEF", 0);
