@@ -224,29 +224,42 @@ public class MenuTests : SceneTest
         Assert.All(again, icon => Assert.False(Active(icon).Single()));
     }
 
-    [Fact]
-    public void J18_Inventory()
+    /// <summary>
+    /// INVENTORY and PauseInventory share one key, and PauseInventory also closes with Pausing, which
+    /// PAUSEFINAL takes: each works because a script switched on during a pass waits for the next frame.
+    /// </summary>
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]
+    public void J18_Inventory(bool menuFirst)
     {
+        var menu = menuFirst ? Make("inventory", false) : null;
         var player = Make("player");
         player.AddComponent<AudioSource>();
         var open = player.AddComponent<INVENTORY>();
-        (open.CharacterYo, open.InvMenu, open.Pausemenu) = (player, Make("inventory", false), Make("pause controller"));
+        (open.CharacterYo, open.InvMenu) = (player, menu ?? Make("inventory", false));
+        var pause = Wire(Make("pause controller").AddComponent<PAUSEFINAL>());
+        open.Pausemenu = pause.gameObject;
         var close = open.InvMenu.AddComponent<PauseInventory>();
         (close.CharacterYo, close.InvMenu, close.Pausemenu) = (player, open.InvMenu, open.Pausemenu);
         Host.Frame();
 
-        Press("Inventory");
-        Assert.Equal((true, false, false), (open.InvMenu.active, player.active, open.Pausemenu.active));
-        Assert.Equal(1, player.GetComponent<AudioSource>().played);
-        Assert.Equal(0f, Time.timeScale);
-        Host.Frame();
-        Assert.Equal(new[] { "INVENTORY" }, Host.Labels);
+        foreach (var (round, closeWith) in new[] { (1, "Inventory"), (2, "Inventory"), (3, "Pausing") })
+        {
+            Press("Inventory");
+            Assert.Equal((true, false, false), (open.InvMenu.active, player.active, open.Pausemenu.active));
+            Assert.Equal(round, player.GetComponent<AudioSource>().played);
+            Assert.Equal(0f, Time.timeScale);
+            Host.Frame();
+            Assert.Equal(new[] { "INVENTORY" }, Host.Labels);
 
-        Press("Inventory");
-        Assert.Equal((false, true, true), (open.InvMenu.active, player.active, open.Pausemenu.active));
-        Assert.Equal(1f, Time.timeScale);
-        Host.Frame();
-        Assert.Empty(Host.Labels);
+            Press(closeWith);
+            Assert.Equal((false, true, true), (open.InvMenu.active, player.active, open.Pausemenu.active));
+            Assert.Equal(1f, Time.timeScale);
+            Host.Frame();
+            Assert.Empty(Host.Labels);
+        }
+        Assert.False(pause.isPaused);
 
         Add<INV_3_DISC>();
         var journal = Add<INV_3_JOURNAL>();

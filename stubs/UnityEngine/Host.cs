@@ -93,8 +93,8 @@ namespace UnityEngine
                     if (Call(script, "Start") is IEnumerator routine) StartRoutine(script, routine);
                 }
             foreach (var message in new[] { "FixedUpdate", "Update" })
-                foreach (var script in Scripts())
-                    if (script.started && Live(script)) Call(script, message);
+                foreach (var script in Scripts().FindAll(s => s.started && Live(s)))
+                    if (Live(script)) Call(script, message);
 
             var due = invokes.FindAll(p => p.Due <= time);
             invokes.RemoveAll(p => p.Due <= time);
@@ -109,8 +109,8 @@ namespace UnityEngine
 
             labels.Clear();
             textures.Clear();
-            foreach (var script in Scripts())
-                if (script.started && Live(script)) Call(script, "OnGUI");
+            foreach (var script in Scripts().FindAll(s => s.started && Live(s)))
+                if (Live(script)) Call(script, "OnGUI");
 
             foreach (var obj in doomed) Remove(obj);
             doomed.Clear();
