@@ -61,10 +61,20 @@ public class StoryTests : SceneTest
         Assert.Equal(1, kick2.object2.GetComponent<AudioSource>().played);
 
         var door3 = Door();
+        door3.transform.eulerAngles = new Vector3(0, 300, 0);
         PlayerPrefs.SetInt("TheKeyIsOn", 1);
         Add<IfKeyDoor>().object1 = door3.gameObject;
         Host.Frame();
         Assert.True(door3.enabled);
+
+        // Opening past 360 degrees, the door stops at 30 and closes back to 300.
+        Enter(door3, player);
+        Press("Fire1");
+        Host.Run(4);
+        Assert.InRange(door3.transform.eulerAngles.y, 29, 31);
+        Press("Fire1");
+        Host.Run(4);
+        Assert.InRange(door3.transform.eulerAngles.y, 299, 301);
     }
 
     static void Enter(Component trigger, Collider player) => trigger.gameObject.SendMessage("OnTriggerEnter", player);

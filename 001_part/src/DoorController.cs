@@ -22,7 +22,7 @@ public class DoorController : MonoBehaviour
 
 	public DoorController()
 	{
-		// smooth scales the Slerp step. At 60 fps each frame covers about 2/60, or 3%, of the
+		// smooth scales the LerpAngle step. At 60 fps each frame covers about 2/60, or 3%, of the
 		// remaining angle.
 		smooth = 2f;
 		DoorOpenAngle = 90f;
@@ -40,9 +40,9 @@ public class DoorController : MonoBehaviour
 	public virtual void Update()
 	{
 		if (open)
-			transform.eulerAngles = Vector3.Slerp(transform.eulerAngles, openRot, Time.deltaTime * smooth);
+			transform.eulerAngles = new Vector3(openRot.x, Mathf.LerpAngle(transform.eulerAngles.y, openRot.y, Time.deltaTime * smooth), openRot.z);
 		else
-			transform.eulerAngles = Vector3.Slerp(transform.eulerAngles, defaultRot, Time.deltaTime * smooth);
+			transform.eulerAngles = new Vector3(defaultRot.x, Mathf.LerpAngle(transform.eulerAngles.y, defaultRot.y, Time.deltaTime * smooth), defaultRot.z);
 		// Toggles only while the player is inside the trigger. The door then eases toward the new
 		// target each frame.
 		if (Input.GetButtonDown("Fire1") || Input.GetButtonDown("LeftTrigger"))

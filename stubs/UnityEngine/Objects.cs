@@ -130,7 +130,14 @@ namespace UnityEngine
     {
         public Vector3 position { get; set; }
         public Vector3 localScale { get; set; } = new Vector3(1, 1, 1);
-        public Vector3 eulerAngles { get; set; }
+        Vector3 angles;
+
+        /// <summary>Read back in [0, 360), as the engine keeps a rotation and not the angles set.</summary>
+        public Vector3 eulerAngles
+        {
+            get => angles;
+            set => angles = new Vector3(Mathf.Repeat(value.x, 360), Mathf.Repeat(value.y, 360), Mathf.Repeat(value.z, 360));
+        }
         public Quaternion rotation => Quaternion.FromEuler(eulerAngles);
     }
 }

@@ -89,6 +89,15 @@ namespace UnityEngine
     {
         public static float Lerp(float a, float b, float t) => a + (b - a) * Math.Clamp(t, 0, 1);
         public static float Min(float a, float b) => Math.Min(a, b);
+
+        /// <summary>Lerp between two angles in degrees, the short way round.</summary>
+        public static float LerpAngle(float a, float b, float t)
+        {
+            var turn = Repeat(b - a, 360);
+            return a + (turn > 180 ? turn - 360 : turn) * Math.Clamp(t, 0, 1);
+        }
+
+        internal static float Repeat(float value, float length) => value - MathF.Floor(value / length) * length;
     }
 
     public static class Random

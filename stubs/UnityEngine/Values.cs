@@ -74,24 +74,6 @@ namespace UnityEngine
         /// <summary>a * ka + b * kb.</summary>
         internal static Vector3 Sum(Vector3 a, float ka, Vector3 b, float kb) =>
             new Vector3(a.x * ka + b.x * kb, a.y * ka + b.y * kb, a.z * ka + b.z * kb);
-
-        /// <summary>
-        /// Turns a toward b by the fraction t (clamped to 0..1) of the angle between them, while the
-        /// length moves linearly from a's to b's.
-        /// </summary>
-        public static Vector3 Slerp(Vector3 a, Vector3 b, float t)
-        {
-            t = Math.Clamp(t, 0, 1);
-            float lengthA = a.magnitude, lengthB = b.magnitude;
-            if (lengthA == 0 || lengthB == 0) return Sum(a, 1 - t, b, t);
-            var from = a / lengthA;
-            var to = b / lengthB;
-            var cos = Math.Clamp(Dot(from, to), -1, 1);
-            var across = Sum(to, 1, from, -cos);
-            if (across.magnitude < 1e-6f) return Sum(a, 1 - t, b, t);
-            var angle = MathF.Acos(cos) * t;
-            return Sum(from, MathF.Cos(angle), across / across.magnitude, MathF.Sin(angle)) * (lengthA + (lengthB - lengthA) * t);
-        }
     }
 
     public struct Quaternion
