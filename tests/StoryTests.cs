@@ -382,7 +382,7 @@ public class StoryTests : SceneTest
         Assert.False(intro.player1.active);
         Host.Run(3);
         Assert.Equal(Flags(true, true, true, false), new[] { opening.Player, opening.PlayerPause, opening.invmenu, opening.chapterText }.Select(o => o.active).ToArray());
-        Assert.True(opening.playerCamera.GetComponent<AudioSource>().played > 0);
+        Assert.Equal(1, opening.playerCamera.GetComponent<AudioSource>().played);
         Assert.False(opening.AnimationCamera);
         Assert.Equal(Flags(true, true, true, true, true), new[] { intro.player1, intro.InventoryObject, intro.EscapeMenuObject, intro.object1,
             intro.InteractionObject }.Select(o => o.active).ToArray());
@@ -399,7 +399,7 @@ public class StoryTests : SceneTest
         Host.Run(2);
         Assert.Equal(Flags(true, true, false, true, true), new[] { two.MainCamera, two.PlayerPause, two.AnimationCamera, two.InvObj2, two.GUIstart }
             .Select(o => o.active).ToArray());
-        Assert.True(two.playerCamera.GetComponent<AudioSource>().played > 0);
+        Assert.Equal(1, two.playerCamera.GetComponent<AudioSource>().played);
         Assert.False(two.chapter2);
         Assert.False(one.MainCamera.active);
         Host.Run(1);
@@ -412,6 +412,14 @@ public class StoryTests : SceneTest
         Host.Run(8);
         Assert.False(sequence.scene2opening);
         Assert.Equal((true, false, true), (sequence.scene2start.active, sequence.casinoOld.active, sequence.casinoNew.active));
+
+        // Each hand-off runs once: what the game switches off afterwards stays off.
+        var handedOver = new[] { sequence.casinoNew, early.text2, late.text2, opening.Player, jump.jumpingThing, cops.copReplacementObject,
+            two.MainCamera, one.invmenu, music.misc };
+        foreach (var handed in handedOver) handed.active = false;
+        Host.Frame();
+        Assert.DoesNotContain(handedOver, o => o.active);
+        Assert.Equal(1, two.playerCamera.GetComponent<AudioSource>().played);
     }
 
     [Fact]
@@ -496,7 +504,10 @@ public class StoryTests : SceneTest
         Assert.True(handoff.BarCup);
         Host.Run(2);
         Assert.False(handoff.BarCup);
-        Assert.Equal("Bar_Breathing", barkeeper.played.Distinct().Single());
+        Assert.Equal("Bar_Breathing", barkeeper.played.Single());
+        pot.coffee.active = false;
+        Host.Frame();
+        Assert.False(pot.coffee.active);
 
         MainCamera();
         var mindy = Wire(Add<MindyCoffeeScene>(), active: false);

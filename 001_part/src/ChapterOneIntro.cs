@@ -14,9 +14,9 @@ public class ChapterOneIntro : MonoBehaviour
 
 	public GameObject chapter1;
 
-	public virtual void Update()
+	public virtual void Start()
 	{
-		// The hand-off to the player runs 19 seconds after an Update call schedules it.
+		// The hand-off to the player runs 19 seconds after the script starts.
 		Invoke("IntroOn", 19f);
 	}
 

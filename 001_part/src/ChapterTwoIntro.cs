@@ -18,9 +18,9 @@ public class ChapterTwoIntro : MonoBehaviour
 
 	public GameObject GUIstart;
 
-	public virtual void Update()
+	public virtual void Start()
 	{
-		// The hand-off to the player runs 18 seconds after an Update call schedules it.
+		// The hand-off to the player runs 18 seconds after the script starts.
 		Invoke("IntroOn", 18f);
 	}
 

@@ -11,7 +11,7 @@ public GameObject target;
 /// <summary>
 /// The steps are timed from the Invoke calls: in hand at 4 s, set down at 8 s, cup removed at 10 s.
 /// </summary>
-public void Update () 
+public void Start () 
 {
 		Invoke("CoffeeInHand", 4);
 		Invoke("CoffeeOutHand", 8);

@@ -10,7 +10,7 @@ public GameObject coffeepothand;
 /// <summary>
 /// The pot comes back at 5 s and the coffee at 6 s, so the pot shows before the cup.
 /// </summary>
-public void Update () 
+public void Start () 
 {
 		Invoke("CoffeeOn", 6);
 		Invoke("ShowPot", 5);

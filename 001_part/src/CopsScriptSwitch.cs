@@ -9,7 +9,7 @@ public class CopsScriptSwitch : MonoBehaviour
 	public GameObject copReplacementObject;
 	
 
-	void Update () 
+	void Start () 
 	{
 		Invoke ("Copswitch", 16);
 	}

@@ -14,7 +14,7 @@ public class IntroSequence : MonoBehaviour
 	/// <summary>
 	/// The four captions come up at 5, 10, 15 and 20 seconds, before the scene swap at 28.
 	/// </summary>
-	void Update () 
+	void Start () 
 	{
 
 		Invoke ("nextScene", 28);

@@ -6,9 +6,9 @@ public class IntroTextEarly : MonoBehaviour
 {
 	public GameObject text2;
 
-	public virtual void Update()
+	public virtual void Start()
 	{
-		// IntroOn runs 4 seconds after an Update call schedules it.
+		// IntroOn runs 4 seconds after the script starts.
 		Invoke("IntroOn", 4f);
 	}
 

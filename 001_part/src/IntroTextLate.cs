@@ -6,9 +6,9 @@ public class IntroTextLate : MonoBehaviour
 {
 	public GameObject text2;
 
-	public virtual void Update()
+	public virtual void Start()
 	{
-		// IntroOn runs 13 seconds after an Update call schedules it.
+		// IntroOn runs 13 seconds after the script starts.
 		Invoke("IntroOn", 13f);
 	}
 

@@ -5,10 +5,9 @@ public class MisterDissapearing : MonoBehaviour
 {
 	public GameObject MISTER;
 
-	public virtual void Update()
+	public virtual void Start()
 	{
-		// Three seconds after this script starts updating, the first scheduled call destroys
-		// MISTER.
+		// Three seconds after this script starts, the scheduled call destroys MISTER.
 		Invoke("nextScene", 3f);
 	}
 

@@ -17,7 +17,7 @@ public class Sc3Opening1 : MonoBehaviour
 
 	public GameObject playerCamera;
 
-	public virtual void Update()
+	public virtual void Start()
 	{
 		// Both timers count from the first frame: the ohshit object appears at 4 seconds and
 		// control returns at 10.

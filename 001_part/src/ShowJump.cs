@@ -7,9 +7,9 @@ public class ShowJump : MonoBehaviour
 
 	public GameObject self;
 
-	public virtual void Update()
+	public virtual void Start()
 	{
-		// Seven seconds after updates begin, the first call shows jumpingThing and self.
+		// Seven seconds after the script starts, the call shows jumpingThing and self.
 		Invoke("nextScene", 7f);
 	}
 

@@ -7,10 +7,9 @@ public class zzStartAudioIntro : MonoBehaviour
     public GameObject misc;
 
     /// <summary>
-    /// Invoke is queued on every frame, so endingMang keeps firing each frame once a second has
-    /// passed since the first.
+    /// endingMang runs once, a second after the script starts.
     /// </summary>
-    public virtual void Update()
+    public virtual void Start()
     {
         Invoke("endingMang", 1f);
     }
