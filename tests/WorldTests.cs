@@ -114,7 +114,7 @@ public class WorldTests : SceneTest
         Press("LeftTrigger");
         Assert.False(sound.mute);
         var played = proximity.GetComponent<AudioSource>().played;
-        Assert.True(played >= 3);
+        Assert.Equal(1, played);
         radio.SendMessage("OnTriggerExit", player);
         proximity.SendMessage("OnTriggerExit", player);
         Press("Fire1");

@@ -7,10 +7,13 @@ public class ProximityAudio : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 
-        // Play is called each frame while the player stays inside. Leaving stops the calls but not
-        // a clip already playing.
+        // The clip starts once each time the player comes inside. Leaving does not stop a clip
+        // already playing.
         if (enter)
+        {
             GetComponent<AudioSource>().Play();
+            enter = false;
+        }
 	}
 
     void OnTriggerEnter(Collider other)
