@@ -105,9 +105,12 @@ public class MenuTests : SceneTest
         view.FirstPerson = Make("first person").AddComponent<Camera>();
         view.ThirdPerson = Make("third person").AddComponent<Camera>();
         view.FirstPerson.enabled = false;
+        var other = Add<Collider>();
+        other.gameObject.tag = "TheMenus";
         Click(view);
         Assert.False(view.GetComponent<Collider>().enabled);
         Assert.False(view.GetComponent<Renderer>().enabled);
+        Assert.False(other.enabled || other.GetComponent<Renderer>().enabled);
         Assert.True(view.FirstPerson.enabled);
         Assert.False(view.ThirdPerson.enabled);
     }

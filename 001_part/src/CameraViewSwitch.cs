@@ -31,9 +31,9 @@ public class CameraViewSwitch : MonoBehaviour
 		var num = value2.Length;
 		while (value < num)
 		{
-			// Hides this menu item and stops it taking further clicks.
-			GetComponent<Collider>().enabled = false;
-			GetComponent<Renderer>().enabled = false;
+			// Hides each tagged menu item and stops it taking further clicks.
+			value2[value].GetComponent<Collider>().enabled = false;
+			value2[value].GetComponent<Renderer>().enabled = false;
 			value++;
 		}
 
