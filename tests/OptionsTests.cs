@@ -191,6 +191,8 @@ public class OptionsTests : SceneTest
         var dots = Wire(Add<zFrameDot>());
         var markers = new[] { Make("FRAMERATE 30"), Make("FRAMERATE 60"), Make("FRAMERATE 120") };
         var byName = Add<Frame30New>();
+        byName.frame60 = markers[1];
+        markers[1].active = false;
         Host.Frame();
 
         foreach (var marker in markers) marker.active = false;

@@ -17,11 +17,11 @@ public class Frame30New : MonoBehaviour
 
 	public virtual void Awake()
 	{
-		// GameObject.Find sees only active objects, so a marker that is inactive at Awake stays
-		// null.
-		frame30 = GameObject.Find("FRAMERATE 30");
-		frame60 = GameObject.Find("FRAMERATE 60");
-		frame120 = GameObject.Find("FRAMERATE 120");
+		// GameObject.Find sees only active objects, so a marker that is inactive at Awake is linked
+		// in the inspector, and a linked one is kept.
+		if (!frame30) frame30 = GameObject.Find("FRAMERATE 30");
+		if (!frame60) frame60 = GameObject.Find("FRAMERATE 60");
+		if (!frame120) frame120 = GameObject.Find("FRAMERATE 120");
 	}
 
 	public virtual void OnMouseEnter()
