@@ -82,11 +82,11 @@ public class SceneFourTrigger : MonoBehaviour
 			charNorm2.active = false;
 			charCraz1.active = true;
 			charCraz2.active = true;
-			(charPlayer1.GetComponent(typeof(FPSInputController)) as FPSInputController).enabled = false;
+			charPlayer1.GetComponent<FPSInputController>().enabled = false;
 			// RunAndCrouch is looked up by name and set through the Boo runtime, so renaming that
 			// component or its enabled property breaks this only at run time.
 			RuntimeServices.SetProperty(charPlayer1.GetComponent("RunAndCrouch"), "enabled", false);
-			(charPlayer2.GetComponent(typeof(FPSInputController)) as FPSInputController).enabled = false;
+			charPlayer2.GetComponent<FPSInputController>().enabled = false;
 			RuntimeServices.SetProperty(charPlayer2.GetComponent("RunAndCrouch"), "enabled", false);
 		}
 	}

@@ -9,7 +9,7 @@ public class aImageEffectsOff : MonoBehaviour
 {
     /// <summary>
     /// Slots may be left empty; each assigned camera must carry all four effect components, because
-    /// a missing one makes the cast yield null and the assignment throw.
+    /// a missing one makes GetComponent return null and the assignment throw.
     /// </summary>
     public GameObject EffectCamera1;
     public GameObject EffectCamera2;
@@ -57,124 +57,124 @@ public class aImageEffectsOff : MonoBehaviour
         // set.
         if (EffectCamera1 != null)
         {
-            (EffectCamera1.GetComponent(typeof(Bloom)) as Bloom).enabled = false;
-            (EffectCamera1.GetComponent(typeof(NoiseAndGrain)) as NoiseAndGrain).enabled = false;
-            (EffectCamera1.GetComponent(typeof(Vignetting)) as Vignetting).enabled = false;
-            (EffectCamera1.GetComponent(typeof(AntialiasingAsPostEffect)) as AntialiasingAsPostEffect).enabled = false;
+            EffectCamera1.GetComponent<Bloom>().enabled = false;
+            EffectCamera1.GetComponent<NoiseAndGrain>().enabled = false;
+            EffectCamera1.GetComponent<Vignetting>().enabled = false;
+            EffectCamera1.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
         
         // Repeats the block for each remaining slot; keep all fifteen in step with aImageEffectsOn
         // when adding or removing an effect.
         if (EffectCamera2 != null)
         {
-            (EffectCamera2.GetComponent(typeof(Bloom)) as Bloom).enabled = false;
-            (EffectCamera2.GetComponent(typeof(NoiseAndGrain)) as NoiseAndGrain).enabled = false;
-            (EffectCamera2.GetComponent(typeof(Vignetting)) as Vignetting).enabled = false;
-            (EffectCamera2.GetComponent(typeof(AntialiasingAsPostEffect)) as AntialiasingAsPostEffect).enabled = false;
+            EffectCamera2.GetComponent<Bloom>().enabled = false;
+            EffectCamera2.GetComponent<NoiseAndGrain>().enabled = false;
+            EffectCamera2.GetComponent<Vignetting>().enabled = false;
+            EffectCamera2.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
         
         if (EffectCamera3 != null)
         {
-            (EffectCamera3.GetComponent(typeof(Bloom)) as Bloom).enabled = false;
-            (EffectCamera3.GetComponent(typeof(NoiseAndGrain)) as NoiseAndGrain).enabled = false;
-            (EffectCamera3.GetComponent(typeof(Vignetting)) as Vignetting).enabled = false;
-            (EffectCamera3.GetComponent(typeof(AntialiasingAsPostEffect)) as AntialiasingAsPostEffect).enabled = false;
+            EffectCamera3.GetComponent<Bloom>().enabled = false;
+            EffectCamera3.GetComponent<NoiseAndGrain>().enabled = false;
+            EffectCamera3.GetComponent<Vignetting>().enabled = false;
+            EffectCamera3.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
         
         if (EffectCamera4 != null)
         {
-            (EffectCamera4.GetComponent(typeof(Bloom)) as Bloom).enabled = false;
-            (EffectCamera4.GetComponent(typeof(NoiseAndGrain)) as NoiseAndGrain).enabled = false;
-            (EffectCamera4.GetComponent(typeof(Vignetting)) as Vignetting).enabled = false;
-            (EffectCamera4.GetComponent(typeof(AntialiasingAsPostEffect)) as AntialiasingAsPostEffect).enabled = false;
+            EffectCamera4.GetComponent<Bloom>().enabled = false;
+            EffectCamera4.GetComponent<NoiseAndGrain>().enabled = false;
+            EffectCamera4.GetComponent<Vignetting>().enabled = false;
+            EffectCamera4.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
         
         if (EffectCamera5 != null)
         {
-            (EffectCamera5.GetComponent(typeof(Bloom)) as Bloom).enabled = false;
-            (EffectCamera5.GetComponent(typeof(NoiseAndGrain)) as NoiseAndGrain).enabled = false;
-            (EffectCamera5.GetComponent(typeof(Vignetting)) as Vignetting).enabled = false;
-            (EffectCamera5.GetComponent(typeof(AntialiasingAsPostEffect)) as AntialiasingAsPostEffect).enabled = false;
+            EffectCamera5.GetComponent<Bloom>().enabled = false;
+            EffectCamera5.GetComponent<NoiseAndGrain>().enabled = false;
+            EffectCamera5.GetComponent<Vignetting>().enabled = false;
+            EffectCamera5.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
         
         if (EffectCamera6 != null)
         {
-            (EffectCamera6.GetComponent(typeof(Bloom)) as Bloom).enabled = false;
-            (EffectCamera6.GetComponent(typeof(NoiseAndGrain)) as NoiseAndGrain).enabled = false;
-            (EffectCamera6.GetComponent(typeof(Vignetting)) as Vignetting).enabled = false;
-            (EffectCamera6.GetComponent(typeof(AntialiasingAsPostEffect)) as AntialiasingAsPostEffect).enabled = false;
+            EffectCamera6.GetComponent<Bloom>().enabled = false;
+            EffectCamera6.GetComponent<NoiseAndGrain>().enabled = false;
+            EffectCamera6.GetComponent<Vignetting>().enabled = false;
+            EffectCamera6.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
         
         if (EffectCamera7 != null)
         {
-            (EffectCamera7.GetComponent(typeof(Bloom)) as Bloom).enabled = false;
-            (EffectCamera7.GetComponent(typeof(NoiseAndGrain)) as NoiseAndGrain).enabled = false;
-            (EffectCamera7.GetComponent(typeof(Vignetting)) as Vignetting).enabled = false;
-            (EffectCamera7.GetComponent(typeof(AntialiasingAsPostEffect)) as AntialiasingAsPostEffect).enabled = false;
+            EffectCamera7.GetComponent<Bloom>().enabled = false;
+            EffectCamera7.GetComponent<NoiseAndGrain>().enabled = false;
+            EffectCamera7.GetComponent<Vignetting>().enabled = false;
+            EffectCamera7.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
         
         if (EffectCamera8 != null)
         {
-            (EffectCamera8.GetComponent(typeof(Bloom)) as Bloom).enabled = false;
-            (EffectCamera8.GetComponent(typeof(NoiseAndGrain)) as NoiseAndGrain).enabled = false;
-            (EffectCamera8.GetComponent(typeof(Vignetting)) as Vignetting).enabled = false;
-            (EffectCamera8.GetComponent(typeof(AntialiasingAsPostEffect)) as AntialiasingAsPostEffect).enabled = false;
+            EffectCamera8.GetComponent<Bloom>().enabled = false;
+            EffectCamera8.GetComponent<NoiseAndGrain>().enabled = false;
+            EffectCamera8.GetComponent<Vignetting>().enabled = false;
+            EffectCamera8.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
         
         if (EffectCamera9 != null)
         {
-            (EffectCamera9.GetComponent(typeof(Bloom)) as Bloom).enabled = false;
-            (EffectCamera9.GetComponent(typeof(NoiseAndGrain)) as NoiseAndGrain).enabled = false;
-            (EffectCamera9.GetComponent(typeof(Vignetting)) as Vignetting).enabled = false;
-            (EffectCamera9.GetComponent(typeof(AntialiasingAsPostEffect)) as AntialiasingAsPostEffect).enabled = false;
+            EffectCamera9.GetComponent<Bloom>().enabled = false;
+            EffectCamera9.GetComponent<NoiseAndGrain>().enabled = false;
+            EffectCamera9.GetComponent<Vignetting>().enabled = false;
+            EffectCamera9.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
         
         if (EffectCamera10 != null)
         {
-            (EffectCamera10.GetComponent(typeof(Bloom)) as Bloom).enabled = false;
-            (EffectCamera10.GetComponent(typeof(NoiseAndGrain)) as NoiseAndGrain).enabled = false;
-            (EffectCamera10.GetComponent(typeof(Vignetting)) as Vignetting).enabled = false;
-            (EffectCamera10.GetComponent(typeof(AntialiasingAsPostEffect)) as AntialiasingAsPostEffect).enabled = false;
+            EffectCamera10.GetComponent<Bloom>().enabled = false;
+            EffectCamera10.GetComponent<NoiseAndGrain>().enabled = false;
+            EffectCamera10.GetComponent<Vignetting>().enabled = false;
+            EffectCamera10.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
         
         if (EffectCamera11 != null)
         {
-            (EffectCamera11.GetComponent(typeof(Bloom)) as Bloom).enabled = false;
-            (EffectCamera11.GetComponent(typeof(NoiseAndGrain)) as NoiseAndGrain).enabled = false;
-            (EffectCamera11.GetComponent(typeof(Vignetting)) as Vignetting).enabled = false;
-            (EffectCamera11.GetComponent(typeof(AntialiasingAsPostEffect)) as AntialiasingAsPostEffect).enabled = false;
+            EffectCamera11.GetComponent<Bloom>().enabled = false;
+            EffectCamera11.GetComponent<NoiseAndGrain>().enabled = false;
+            EffectCamera11.GetComponent<Vignetting>().enabled = false;
+            EffectCamera11.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
         
         if (EffectCamera12 != null)
         {
-            (EffectCamera12.GetComponent(typeof(Bloom)) as Bloom).enabled = false;
-            (EffectCamera12.GetComponent(typeof(NoiseAndGrain)) as NoiseAndGrain).enabled = false;
-            (EffectCamera12.GetComponent(typeof(Vignetting)) as Vignetting).enabled = false;
-            (EffectCamera12.GetComponent(typeof(AntialiasingAsPostEffect)) as AntialiasingAsPostEffect).enabled = false;
+            EffectCamera12.GetComponent<Bloom>().enabled = false;
+            EffectCamera12.GetComponent<NoiseAndGrain>().enabled = false;
+            EffectCamera12.GetComponent<Vignetting>().enabled = false;
+            EffectCamera12.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
         
         if (EffectCamera13 != null)
         {
-            (EffectCamera13.GetComponent(typeof(Bloom)) as Bloom).enabled = false;
-            (EffectCamera13.GetComponent(typeof(NoiseAndGrain)) as NoiseAndGrain).enabled = false;
-            (EffectCamera13.GetComponent(typeof(Vignetting)) as Vignetting).enabled = false;
-            (EffectCamera13.GetComponent(typeof(AntialiasingAsPostEffect)) as AntialiasingAsPostEffect).enabled = false;
+            EffectCamera13.GetComponent<Bloom>().enabled = false;
+            EffectCamera13.GetComponent<NoiseAndGrain>().enabled = false;
+            EffectCamera13.GetComponent<Vignetting>().enabled = false;
+            EffectCamera13.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
         
         if (EffectCamera14 != null)
         {
-            (EffectCamera14.GetComponent(typeof(Bloom)) as Bloom).enabled = false;
-            (EffectCamera14.GetComponent(typeof(NoiseAndGrain)) as NoiseAndGrain).enabled = false;
-            (EffectCamera14.GetComponent(typeof(Vignetting)) as Vignetting).enabled = false;
-            (EffectCamera14.GetComponent(typeof(AntialiasingAsPostEffect)) as AntialiasingAsPostEffect).enabled = false;
+            EffectCamera14.GetComponent<Bloom>().enabled = false;
+            EffectCamera14.GetComponent<NoiseAndGrain>().enabled = false;
+            EffectCamera14.GetComponent<Vignetting>().enabled = false;
+            EffectCamera14.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
         
         if (EffectCamera15 != null)
         {
-            (EffectCamera15.GetComponent(typeof(Bloom)) as Bloom).enabled = false;
-            (EffectCamera15.GetComponent(typeof(NoiseAndGrain)) as NoiseAndGrain).enabled = false;
-            (EffectCamera15.GetComponent(typeof(Vignetting)) as Vignetting).enabled = false;
-            (EffectCamera15.GetComponent(typeof(AntialiasingAsPostEffect)) as AntialiasingAsPostEffect).enabled = false;
+            EffectCamera15.GetComponent<Bloom>().enabled = false;
+            EffectCamera15.GetComponent<NoiseAndGrain>().enabled = false;
+            EffectCamera15.GetComponent<Vignetting>().enabled = false;
+            EffectCamera15.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
         
     }

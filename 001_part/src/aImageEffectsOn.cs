@@ -45,7 +45,7 @@ public class aImageEffectsOn : MonoBehaviour
     
     /// <summary>
     /// Each assigned camera must have Bloom, NoiseAndGrain, Vignetting and
-    /// AntialiasingAsPostEffect, or the cast gives null and enabling throws.
+    /// AntialiasingAsPostEffect, or GetComponent gives null and enabling throws.
     /// </summary>
     new public virtual void OnMouseDown()
     {
@@ -53,123 +53,123 @@ public class aImageEffectsOn : MonoBehaviour
         PlayerPrefs.SetInt("aIMEF", 1);
         if (EffectCamera1 != null)
         {
-            (EffectCamera1.GetComponent(typeof(Bloom)) as Bloom).enabled = true;
-            (EffectCamera1.GetComponent(typeof(NoiseAndGrain)) as NoiseAndGrain).enabled = true;
-            (EffectCamera1.GetComponent(typeof(Vignetting)) as Vignetting).enabled = true;
-            (EffectCamera1.GetComponent(typeof(AntialiasingAsPostEffect)) as AntialiasingAsPostEffect).enabled = true;
+            EffectCamera1.GetComponent<Bloom>().enabled = true;
+            EffectCamera1.GetComponent<NoiseAndGrain>().enabled = true;
+            EffectCamera1.GetComponent<Vignetting>().enabled = true;
+            EffectCamera1.GetComponent<AntialiasingAsPostEffect>().enabled = true;
         }
         
         // Repeats the block for each remaining slot; empty slots are skipped.
         if (EffectCamera2 != null)
         {
-            (EffectCamera2.GetComponent(typeof(Bloom)) as Bloom).enabled = true;
-            (EffectCamera2.GetComponent(typeof(NoiseAndGrain)) as NoiseAndGrain).enabled = true;
-            (EffectCamera2.GetComponent(typeof(Vignetting)) as Vignetting).enabled = true;
-            (EffectCamera2.GetComponent(typeof(AntialiasingAsPostEffect)) as AntialiasingAsPostEffect).enabled = true;
+            EffectCamera2.GetComponent<Bloom>().enabled = true;
+            EffectCamera2.GetComponent<NoiseAndGrain>().enabled = true;
+            EffectCamera2.GetComponent<Vignetting>().enabled = true;
+            EffectCamera2.GetComponent<AntialiasingAsPostEffect>().enabled = true;
         }
         
         if (EffectCamera3 != null)
         {
-            (EffectCamera3.GetComponent(typeof(Bloom)) as Bloom).enabled = true;
-            (EffectCamera3.GetComponent(typeof(NoiseAndGrain)) as NoiseAndGrain).enabled = true;
-            (EffectCamera3.GetComponent(typeof(Vignetting)) as Vignetting).enabled = true;
-            (EffectCamera3.GetComponent(typeof(AntialiasingAsPostEffect)) as AntialiasingAsPostEffect).enabled = true;
+            EffectCamera3.GetComponent<Bloom>().enabled = true;
+            EffectCamera3.GetComponent<NoiseAndGrain>().enabled = true;
+            EffectCamera3.GetComponent<Vignetting>().enabled = true;
+            EffectCamera3.GetComponent<AntialiasingAsPostEffect>().enabled = true;
         }
         
         if (EffectCamera4 != null)
         {
-            (EffectCamera4.GetComponent(typeof(Bloom)) as Bloom).enabled = true;
-            (EffectCamera4.GetComponent(typeof(NoiseAndGrain)) as NoiseAndGrain).enabled = true;
-            (EffectCamera4.GetComponent(typeof(Vignetting)) as Vignetting).enabled = true;
-            (EffectCamera4.GetComponent(typeof(AntialiasingAsPostEffect)) as AntialiasingAsPostEffect).enabled = true;
+            EffectCamera4.GetComponent<Bloom>().enabled = true;
+            EffectCamera4.GetComponent<NoiseAndGrain>().enabled = true;
+            EffectCamera4.GetComponent<Vignetting>().enabled = true;
+            EffectCamera4.GetComponent<AntialiasingAsPostEffect>().enabled = true;
         }
         
         if (EffectCamera5 != null)
         {
-            (EffectCamera5.GetComponent(typeof(Bloom)) as Bloom).enabled = true;
-            (EffectCamera5.GetComponent(typeof(NoiseAndGrain)) as NoiseAndGrain).enabled = true;
-            (EffectCamera5.GetComponent(typeof(Vignetting)) as Vignetting).enabled = true;
-            (EffectCamera5.GetComponent(typeof(AntialiasingAsPostEffect)) as AntialiasingAsPostEffect).enabled = true;
+            EffectCamera5.GetComponent<Bloom>().enabled = true;
+            EffectCamera5.GetComponent<NoiseAndGrain>().enabled = true;
+            EffectCamera5.GetComponent<Vignetting>().enabled = true;
+            EffectCamera5.GetComponent<AntialiasingAsPostEffect>().enabled = true;
         }
         
         if (EffectCamera6 != null)
         {
-            (EffectCamera6.GetComponent(typeof(Bloom)) as Bloom).enabled = true;
-            (EffectCamera6.GetComponent(typeof(NoiseAndGrain)) as NoiseAndGrain).enabled = true;
-            (EffectCamera6.GetComponent(typeof(Vignetting)) as Vignetting).enabled = true;
-            (EffectCamera6.GetComponent(typeof(AntialiasingAsPostEffect)) as AntialiasingAsPostEffect).enabled = true;
+            EffectCamera6.GetComponent<Bloom>().enabled = true;
+            EffectCamera6.GetComponent<NoiseAndGrain>().enabled = true;
+            EffectCamera6.GetComponent<Vignetting>().enabled = true;
+            EffectCamera6.GetComponent<AntialiasingAsPostEffect>().enabled = true;
         }
         
         if (EffectCamera7 != null)
         {
-            (EffectCamera7.GetComponent(typeof(Bloom)) as Bloom).enabled = true;
-            (EffectCamera7.GetComponent(typeof(NoiseAndGrain)) as NoiseAndGrain).enabled = true;
-            (EffectCamera7.GetComponent(typeof(Vignetting)) as Vignetting).enabled = true;
-            (EffectCamera7.GetComponent(typeof(AntialiasingAsPostEffect)) as AntialiasingAsPostEffect).enabled = true;
+            EffectCamera7.GetComponent<Bloom>().enabled = true;
+            EffectCamera7.GetComponent<NoiseAndGrain>().enabled = true;
+            EffectCamera7.GetComponent<Vignetting>().enabled = true;
+            EffectCamera7.GetComponent<AntialiasingAsPostEffect>().enabled = true;
         }
         
         if (EffectCamera8 != null)
         {
-            (EffectCamera8.GetComponent(typeof(Bloom)) as Bloom).enabled = true;
-            (EffectCamera8.GetComponent(typeof(NoiseAndGrain)) as NoiseAndGrain).enabled = true;
-            (EffectCamera8.GetComponent(typeof(Vignetting)) as Vignetting).enabled = true;
-            (EffectCamera8.GetComponent(typeof(AntialiasingAsPostEffect)) as AntialiasingAsPostEffect).enabled = true;
+            EffectCamera8.GetComponent<Bloom>().enabled = true;
+            EffectCamera8.GetComponent<NoiseAndGrain>().enabled = true;
+            EffectCamera8.GetComponent<Vignetting>().enabled = true;
+            EffectCamera8.GetComponent<AntialiasingAsPostEffect>().enabled = true;
         }
         
         if (EffectCamera9 != null)
         {
-            (EffectCamera9.GetComponent(typeof(Bloom)) as Bloom).enabled = true;
-            (EffectCamera9.GetComponent(typeof(NoiseAndGrain)) as NoiseAndGrain).enabled = true;
-            (EffectCamera9.GetComponent(typeof(Vignetting)) as Vignetting).enabled = true;
-            (EffectCamera9.GetComponent(typeof(AntialiasingAsPostEffect)) as AntialiasingAsPostEffect).enabled = true;
+            EffectCamera9.GetComponent<Bloom>().enabled = true;
+            EffectCamera9.GetComponent<NoiseAndGrain>().enabled = true;
+            EffectCamera9.GetComponent<Vignetting>().enabled = true;
+            EffectCamera9.GetComponent<AntialiasingAsPostEffect>().enabled = true;
         }
         
         if (EffectCamera10 != null)
         {
-            (EffectCamera10.GetComponent(typeof(Bloom)) as Bloom).enabled = true;
-            (EffectCamera10.GetComponent(typeof(NoiseAndGrain)) as NoiseAndGrain).enabled = true;
-            (EffectCamera10.GetComponent(typeof(Vignetting)) as Vignetting).enabled = true;
-            (EffectCamera10.GetComponent(typeof(AntialiasingAsPostEffect)) as AntialiasingAsPostEffect).enabled = true;
+            EffectCamera10.GetComponent<Bloom>().enabled = true;
+            EffectCamera10.GetComponent<NoiseAndGrain>().enabled = true;
+            EffectCamera10.GetComponent<Vignetting>().enabled = true;
+            EffectCamera10.GetComponent<AntialiasingAsPostEffect>().enabled = true;
         }
         
         if (EffectCamera11 != null)
         {
-            (EffectCamera11.GetComponent(typeof(Bloom)) as Bloom).enabled = true;
-            (EffectCamera11.GetComponent(typeof(NoiseAndGrain)) as NoiseAndGrain).enabled = true;
-            (EffectCamera11.GetComponent(typeof(Vignetting)) as Vignetting).enabled = true;
-            (EffectCamera11.GetComponent(typeof(AntialiasingAsPostEffect)) as AntialiasingAsPostEffect).enabled = true;
+            EffectCamera11.GetComponent<Bloom>().enabled = true;
+            EffectCamera11.GetComponent<NoiseAndGrain>().enabled = true;
+            EffectCamera11.GetComponent<Vignetting>().enabled = true;
+            EffectCamera11.GetComponent<AntialiasingAsPostEffect>().enabled = true;
         }
         
         if (EffectCamera12 != null)
         {
-            (EffectCamera12.GetComponent(typeof(Bloom)) as Bloom).enabled = true;
-            (EffectCamera12.GetComponent(typeof(NoiseAndGrain)) as NoiseAndGrain).enabled = true;
-            (EffectCamera12.GetComponent(typeof(Vignetting)) as Vignetting).enabled = true;
-            (EffectCamera12.GetComponent(typeof(AntialiasingAsPostEffect)) as AntialiasingAsPostEffect).enabled = true;
+            EffectCamera12.GetComponent<Bloom>().enabled = true;
+            EffectCamera12.GetComponent<NoiseAndGrain>().enabled = true;
+            EffectCamera12.GetComponent<Vignetting>().enabled = true;
+            EffectCamera12.GetComponent<AntialiasingAsPostEffect>().enabled = true;
         }
         
         if (EffectCamera13 != null)
         {
-            (EffectCamera13.GetComponent(typeof(Bloom)) as Bloom).enabled = true;
-            (EffectCamera13.GetComponent(typeof(NoiseAndGrain)) as NoiseAndGrain).enabled = true;
-            (EffectCamera13.GetComponent(typeof(Vignetting)) as Vignetting).enabled = true;
-            (EffectCamera13.GetComponent(typeof(AntialiasingAsPostEffect)) as AntialiasingAsPostEffect).enabled = true;
+            EffectCamera13.GetComponent<Bloom>().enabled = true;
+            EffectCamera13.GetComponent<NoiseAndGrain>().enabled = true;
+            EffectCamera13.GetComponent<Vignetting>().enabled = true;
+            EffectCamera13.GetComponent<AntialiasingAsPostEffect>().enabled = true;
         }
         
         if (EffectCamera14 != null)
         {
-            (EffectCamera14.GetComponent(typeof(Bloom)) as Bloom).enabled = true;
-            (EffectCamera14.GetComponent(typeof(NoiseAndGrain)) as NoiseAndGrain).enabled = true;
-            (EffectCamera14.GetComponent(typeof(Vignetting)) as Vignetting).enabled = true;
-            (EffectCamera14.GetComponent(typeof(AntialiasingAsPostEffect)) as AntialiasingAsPostEffect).enabled = true;
+            EffectCamera14.GetComponent<Bloom>().enabled = true;
+            EffectCamera14.GetComponent<NoiseAndGrain>().enabled = true;
+            EffectCamera14.GetComponent<Vignetting>().enabled = true;
+            EffectCamera14.GetComponent<AntialiasingAsPostEffect>().enabled = true;
         }
         
         if (EffectCamera15 != null)
         {
-            (EffectCamera15.GetComponent(typeof(Bloom)) as Bloom).enabled = true;
-            (EffectCamera15.GetComponent(typeof(NoiseAndGrain)) as NoiseAndGrain).enabled = true;
-            (EffectCamera15.GetComponent(typeof(Vignetting)) as Vignetting).enabled = true;
-            (EffectCamera15.GetComponent(typeof(AntialiasingAsPostEffect)) as AntialiasingAsPostEffect).enabled = true;
+            EffectCamera15.GetComponent<Bloom>().enabled = true;
+            EffectCamera15.GetComponent<NoiseAndGrain>().enabled = true;
+            EffectCamera15.GetComponent<Vignetting>().enabled = true;
+            EffectCamera15.GetComponent<AntialiasingAsPostEffect>().enabled = true;
         }
         
     }

@@ -34,129 +34,129 @@ public class vd_ImageEffectsOff : MonoBehaviour
         PlayerPrefs.SetInt("aIMEF", 0);
         // Cameras are handled in order from 1 to 15, and an unassigned slot is skipped. An
         // assigned object must carry all four effects. If one is missing, GetComponent returns
-        // null, the cast of null still succeeds, and setting enabled throws. That ends the
+        // null, and setting enabled throws. That ends the
         // handler, so this camera keeps any effects not yet turned off, and every later camera
         // keeps all of them.
         if (cam1 != (UnityEngine.Object) null)
         {
-            ((Bloom) cam1.GetComponent(typeof(Bloom))).enabled = false;
-            ((NoiseAndGrain) cam1.GetComponent(typeof(NoiseAndGrain))).enabled = false;
-            ((Vignetting) cam1.GetComponent(typeof(Vignetting))).enabled = false;
-            ((AntialiasingAsPostEffect) cam1.GetComponent(typeof(AntialiasingAsPostEffect))).enabled = false;
+            cam1.GetComponent<Bloom>().enabled = false;
+            cam1.GetComponent<NoiseAndGrain>().enabled = false;
+            cam1.GetComponent<Vignetting>().enabled = false;
+            cam1.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
 
         if (cam2 != (UnityEngine.Object) null)
         {
-            ((Bloom) cam2.GetComponent(typeof(Bloom))).enabled = false;
-            ((NoiseAndGrain) cam2.GetComponent(typeof(NoiseAndGrain))).enabled = false;
-            ((Vignetting) cam2.GetComponent(typeof(Vignetting))).enabled = false;
-            ((AntialiasingAsPostEffect) cam2.GetComponent(typeof(AntialiasingAsPostEffect))).enabled = false;
+            cam2.GetComponent<Bloom>().enabled = false;
+            cam2.GetComponent<NoiseAndGrain>().enabled = false;
+            cam2.GetComponent<Vignetting>().enabled = false;
+            cam2.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
 
         if (cam3 != (UnityEngine.Object) null)
         {
-            ((Bloom) cam3.GetComponent(typeof(Bloom))).enabled = false;
-            ((NoiseAndGrain) cam3.GetComponent(typeof(NoiseAndGrain))).enabled = false;
-            ((Vignetting) cam3.GetComponent(typeof(Vignetting))).enabled = false;
-            ((AntialiasingAsPostEffect) cam3.GetComponent(typeof(AntialiasingAsPostEffect))).enabled = false;
+            cam3.GetComponent<Bloom>().enabled = false;
+            cam3.GetComponent<NoiseAndGrain>().enabled = false;
+            cam3.GetComponent<Vignetting>().enabled = false;
+            cam3.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
 
         if (cam4 != (UnityEngine.Object) null)
         {
-            ((Bloom) cam4.GetComponent(typeof(Bloom))).enabled = false;
-            ((NoiseAndGrain) cam4.GetComponent(typeof(NoiseAndGrain))).enabled = false;
-            ((Vignetting) cam4.GetComponent(typeof(Vignetting))).enabled = false;
-            ((AntialiasingAsPostEffect) cam4.GetComponent(typeof(AntialiasingAsPostEffect))).enabled = false;
+            cam4.GetComponent<Bloom>().enabled = false;
+            cam4.GetComponent<NoiseAndGrain>().enabled = false;
+            cam4.GetComponent<Vignetting>().enabled = false;
+            cam4.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
 
         if (cam5 != (UnityEngine.Object) null)
         {
-            ((Bloom) cam5.GetComponent(typeof(Bloom))).enabled = false;
-            ((NoiseAndGrain) cam5.GetComponent(typeof(NoiseAndGrain))).enabled = false;
-            ((Vignetting) cam5.GetComponent(typeof(Vignetting))).enabled = false;
-            ((AntialiasingAsPostEffect) cam5.GetComponent(typeof(AntialiasingAsPostEffect))).enabled = false;
+            cam5.GetComponent<Bloom>().enabled = false;
+            cam5.GetComponent<NoiseAndGrain>().enabled = false;
+            cam5.GetComponent<Vignetting>().enabled = false;
+            cam5.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
 
         if (cam6 != (UnityEngine.Object) null)
         {
-            ((Bloom) cam6.GetComponent(typeof(Bloom))).enabled = false;
-            ((NoiseAndGrain) cam6.GetComponent(typeof(NoiseAndGrain))).enabled = false;
-            ((Vignetting) cam6.GetComponent(typeof(Vignetting))).enabled = false;
-            ((AntialiasingAsPostEffect) cam6.GetComponent(typeof(AntialiasingAsPostEffect))).enabled = false;
+            cam6.GetComponent<Bloom>().enabled = false;
+            cam6.GetComponent<NoiseAndGrain>().enabled = false;
+            cam6.GetComponent<Vignetting>().enabled = false;
+            cam6.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
 
         if (cam7 != (UnityEngine.Object) null)
         {
-            ((Bloom) cam7.GetComponent(typeof(Bloom))).enabled = false;
-            ((NoiseAndGrain) cam7.GetComponent(typeof(NoiseAndGrain))).enabled = false;
-            ((Vignetting) cam7.GetComponent(typeof(Vignetting))).enabled = false;
-            ((AntialiasingAsPostEffect) cam7.GetComponent(typeof(AntialiasingAsPostEffect))).enabled = false;
+            cam7.GetComponent<Bloom>().enabled = false;
+            cam7.GetComponent<NoiseAndGrain>().enabled = false;
+            cam7.GetComponent<Vignetting>().enabled = false;
+            cam7.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
 
         if (cam8 != (UnityEngine.Object) null)
         {
-            ((Bloom) cam8.GetComponent(typeof(Bloom))).enabled = false;
-            ((NoiseAndGrain) cam8.GetComponent(typeof(NoiseAndGrain))).enabled = false;
-            ((Vignetting) cam8.GetComponent(typeof(Vignetting))).enabled = false;
-            ((AntialiasingAsPostEffect) cam8.GetComponent(typeof(AntialiasingAsPostEffect))).enabled = false;
+            cam8.GetComponent<Bloom>().enabled = false;
+            cam8.GetComponent<NoiseAndGrain>().enabled = false;
+            cam8.GetComponent<Vignetting>().enabled = false;
+            cam8.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
 
         // Slots 9 to 15 repeat the same four steps. A new camera needs both a field below and a
         // matching block here, or it is never reached.
         if (cam9 != (UnityEngine.Object) null)
         {
-            ((Bloom) cam9.GetComponent(typeof(Bloom))).enabled = false;
-            ((NoiseAndGrain) cam9.GetComponent(typeof(NoiseAndGrain))).enabled = false;
-            ((Vignetting) cam9.GetComponent(typeof(Vignetting))).enabled = false;
-            ((AntialiasingAsPostEffect) cam9.GetComponent(typeof(AntialiasingAsPostEffect))).enabled = false;
+            cam9.GetComponent<Bloom>().enabled = false;
+            cam9.GetComponent<NoiseAndGrain>().enabled = false;
+            cam9.GetComponent<Vignetting>().enabled = false;
+            cam9.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
 
         if (cam10 != (UnityEngine.Object) null)
         {
-            ((Bloom) cam10.GetComponent(typeof(Bloom))).enabled = false;
-            ((NoiseAndGrain) cam10.GetComponent(typeof(NoiseAndGrain))).enabled = false;
-            ((Vignetting) cam10.GetComponent(typeof(Vignetting))).enabled = false;
-            ((AntialiasingAsPostEffect) cam10.GetComponent(typeof(AntialiasingAsPostEffect))).enabled = false;
+            cam10.GetComponent<Bloom>().enabled = false;
+            cam10.GetComponent<NoiseAndGrain>().enabled = false;
+            cam10.GetComponent<Vignetting>().enabled = false;
+            cam10.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
 
         if (cam11 != (UnityEngine.Object) null)
         {
-            ((Bloom) cam11.GetComponent(typeof(Bloom))).enabled = false;
-            ((NoiseAndGrain) cam11.GetComponent(typeof(NoiseAndGrain))).enabled = false;
-            ((Vignetting) cam11.GetComponent(typeof(Vignetting))).enabled = false;
-            ((AntialiasingAsPostEffect) cam11.GetComponent(typeof(AntialiasingAsPostEffect))).enabled = false;
+            cam11.GetComponent<Bloom>().enabled = false;
+            cam11.GetComponent<NoiseAndGrain>().enabled = false;
+            cam11.GetComponent<Vignetting>().enabled = false;
+            cam11.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
 
         if (cam12 != (UnityEngine.Object) null)
         {
-            ((Bloom) cam12.GetComponent(typeof(Bloom))).enabled = false;
-            ((NoiseAndGrain) cam12.GetComponent(typeof(NoiseAndGrain))).enabled = false;
-            ((Vignetting) cam12.GetComponent(typeof(Vignetting))).enabled = false;
-            ((AntialiasingAsPostEffect) cam12.GetComponent(typeof(AntialiasingAsPostEffect))).enabled = false;
+            cam12.GetComponent<Bloom>().enabled = false;
+            cam12.GetComponent<NoiseAndGrain>().enabled = false;
+            cam12.GetComponent<Vignetting>().enabled = false;
+            cam12.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
 
         if (cam13 != (UnityEngine.Object) null)
         {
-            ((Bloom) cam13.GetComponent(typeof(Bloom))).enabled = false;
-            ((NoiseAndGrain) cam13.GetComponent(typeof(NoiseAndGrain))).enabled = false;
-            ((Vignetting) cam13.GetComponent(typeof(Vignetting))).enabled = false;
-            ((AntialiasingAsPostEffect) cam13.GetComponent(typeof(AntialiasingAsPostEffect))).enabled = false;
+            cam13.GetComponent<Bloom>().enabled = false;
+            cam13.GetComponent<NoiseAndGrain>().enabled = false;
+            cam13.GetComponent<Vignetting>().enabled = false;
+            cam13.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
 
         if (cam14 != (UnityEngine.Object) null)
         {
-            ((Bloom) cam14.GetComponent(typeof(Bloom))).enabled = false;
-            ((NoiseAndGrain) cam14.GetComponent(typeof(NoiseAndGrain))).enabled = false;
-            ((Vignetting) cam14.GetComponent(typeof(Vignetting))).enabled = false;
-            ((AntialiasingAsPostEffect) cam14.GetComponent(typeof(AntialiasingAsPostEffect))).enabled = false;
+            cam14.GetComponent<Bloom>().enabled = false;
+            cam14.GetComponent<NoiseAndGrain>().enabled = false;
+            cam14.GetComponent<Vignetting>().enabled = false;
+            cam14.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
 
         if (cam15 != (UnityEngine.Object) null)
         {
-            ((Bloom) cam15.GetComponent(typeof(Bloom))).enabled = false;
-            ((NoiseAndGrain) cam15.GetComponent(typeof(NoiseAndGrain))).enabled = false;
-            ((Vignetting) cam15.GetComponent(typeof(Vignetting))).enabled = false;
-            ((AntialiasingAsPostEffect) cam15.GetComponent(typeof(AntialiasingAsPostEffect))).enabled = false;
+            cam15.GetComponent<Bloom>().enabled = false;
+            cam15.GetComponent<NoiseAndGrain>().enabled = false;
+            cam15.GetComponent<Vignetting>().enabled = false;
+            cam15.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
     }
 
