@@ -24,7 +24,7 @@ public class CameraSkipIntro : MonoBehaviour
 
 	public virtual IEnumerator Start()
 	{
-		yield return new WaitForSeconds((float)19);
+		yield return new WaitForSeconds(19);
 		ShowLabel = false;
 	}
 

@@ -24,7 +24,7 @@ public class CityCrimeLabel : MonoBehaviour
 		if (ShowLabel)
 		{
 			// Sits 100 pixels above the bottom edge and is centred horizontally.
-			GUI.Label(new Rect((float)(Screen.width / 2 - 250), (float)(Screen.height - 100), 500f, 200f), "Bickel \nFull of shitheads who think they can get away with whatever they want...");
+			GUI.Label(new Rect(Screen.width / 2 - 250, Screen.height - 100, 500f, 200f), "Bickel \nFull of shitheads who think they can get away with whatever they want...");
 		}
 	}
 }

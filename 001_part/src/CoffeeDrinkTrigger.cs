@@ -54,7 +54,7 @@ public class CoffeeDrinkTrigger : MonoBehaviour
 		{
 			// Centres a 200-pixel label near the bottom of the screen. At 1920x1080 it starts at
 			// x=860, y=980.
-			GUI.Label(new Rect((float)(Screen.width / 2 - 100), (float)(Screen.height - 100), 200f, 200f), "LMB to \nTake a Drink");
+			GUI.Label(new Rect(Screen.width / 2 - 100, Screen.height - 100, 200f, 200f), "LMB to \nTake a Drink");
 		}
 	}
 

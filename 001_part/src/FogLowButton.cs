@@ -24,21 +24,21 @@ public class FogLowButton : MonoBehaviour
         PlayerPrefs.SetInt("aFogSet", 1);
         // The far clip of 100 lies past the fog end of 90, so the band from 90 to 100 renders
         // fully fogged. Empty slots are skipped; assigned ones need a Camera.
-        if (cam1 != (UnityEngine.Object) null)
+        if (cam1 != null)
             cam1.GetComponent<Camera>().farClipPlane = 100;
-        if (cam2 != (UnityEngine.Object) null)
+        if (cam2 != null)
             cam2.GetComponent<Camera>().farClipPlane = 100;
-        if (cam3 != (UnityEngine.Object) null)
+        if (cam3 != null)
             cam3.GetComponent<Camera>().farClipPlane = 100;
-        if (cam4 != (UnityEngine.Object) null)
+        if (cam4 != null)
             cam4.GetComponent<Camera>().farClipPlane = 100;
-        if (cam5 != (UnityEngine.Object) null)
+        if (cam5 != null)
             cam5.GetComponent<Camera>().farClipPlane = 100;
-        if (cam6 != (UnityEngine.Object) null)
+        if (cam6 != null)
             cam6.GetComponent<Camera>().farClipPlane = 100;
-        if (cam7 != (UnityEngine.Object) null)
+        if (cam7 != null)
             cam7.GetComponent<Camera>().farClipPlane = 100;
-        if (cam8 != (UnityEngine.Object) null)
+        if (cam8 != null)
             cam8.GetComponent<Camera>().farClipPlane = 100;
     }
 

@@ -13,6 +13,6 @@ public class INV_3_DISC : MonoBehaviour
 		useGUILayout = false;
 		GUI.skin = mySkin;
 		// Centres an 800-wide caption 160 pixels above the bottom edge.
-		GUI.Label(new Rect((float)(Screen.width / 2 - 400), (float)(Screen.height - 160), 800f, 200f), ObjText);
+		GUI.Label(new Rect(Screen.width / 2 - 400, Screen.height - 160, 800f, 200f), ObjText);
 	}
 }

@@ -33,7 +33,7 @@ public class ItemPickupTrigger : MonoBehaviour
 		useGUILayout = false;
 		GUI.skin = mySkin;
 		// With no main camera, no prompt is drawn.
-		if (enter && (bool)Camera.main)
+		if (enter && Camera.main)
 		{
 			GUI.Label(new Rect(Screen.width / 2 - 100, Screen.height - 100, 250f, 200f), "LMB to interact");
 		}

@@ -31,10 +31,10 @@ public class MindyCoffeeScene : MonoBehaviour
 			target.GetComponent<Animation>().Play("MindyHanding");
 			// Invoke finds these methods by name, so renaming one silently drops that step. Delays
 			// count from the press: 1, 2, 2.9, then 4 seconds.
-			Invoke("handcoffee", (float)1);
-			Invoke("coffeepotOn", (float)2);
+			Invoke("handcoffee", 1);
+			Invoke("coffeepotOn", 2);
 			Invoke("coffeeSoundOn", 2.9f);
-			Invoke("actualcoffee", (float)4);
+			Invoke("actualcoffee", 4);
 		}
 
 		if (Input.GetButtonDown("Pausing") || Input.GetButtonDown("Inventory") || Input.GetButtonDown("Pausing Gamepad"))

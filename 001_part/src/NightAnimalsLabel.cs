@@ -19,7 +19,7 @@ public class NightAnimalsLabel : MonoBehaviour
 
 	public virtual IEnumerator Start()
 	{
-		yield return new WaitForSeconds((float)4);
+		yield return new WaitForSeconds(4);
 		ShowLabel = false;
 	}
 

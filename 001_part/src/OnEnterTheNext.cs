@@ -24,7 +24,7 @@ public class OnEnterTheNext : MonoBehaviour
 
 	public virtual IEnumerator Start()
 	{
-		yield return new WaitForSeconds((float)3);
+		yield return new WaitForSeconds(3);
 		ShowLabel = false;
 		whatthe2.active = true;
 	}

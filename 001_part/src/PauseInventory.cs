@@ -33,6 +33,6 @@ public class PauseInventory : MonoBehaviour
 		useGUILayout = false;
 		GUI.skin = mySkin;
 		// Centres a 500-wide label, e.g. x = 1920 / 2 - 250 = 710.
-		GUI.Label(new Rect((float)(Screen.width / 2 - 250), 10f, 500f, 500f), ObjText);
+		GUI.Label(new Rect(Screen.width / 2 - 250, 10f, 500f, 500f), ObjText);
 	}
 }

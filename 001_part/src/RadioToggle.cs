@@ -37,7 +37,7 @@ public class RadioToggle : MonoBehaviour
 		if (this.enter)
 		{
 			// At a 1920-pixel width the 200-pixel label starts at x=885.
-			GUI.Label(new Rect((float)(Screen.width / 2 - 75), (float)(Screen.height - 100), 200f, 200f), "Turn on/off Radio");
+			GUI.Label(new Rect(Screen.width / 2 - 75, Screen.height - 100, 200f, 200f), "Turn on/off Radio");
 		}
 	}
 }

@@ -21,7 +21,7 @@ public class SkipPrompt : MonoBehaviour
 
 	public virtual IEnumerator Start()
 	{
-		yield return new WaitForSeconds((float)50);
+		yield return new WaitForSeconds(50);
 		ShowLabel = false;
 	}
 

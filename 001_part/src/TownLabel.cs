@@ -23,7 +23,7 @@ public class TownLabel : MonoBehaviour
 		GUI.skin = mySkin;
 		if (ShowLabel)
 		{
-			GUI.Label(new Rect((float)(Screen.width / 2 - 250), (float)(Screen.height - 100), 500f, 200f), "Bickel \nI hate this part of town...");
+			GUI.Label(new Rect(Screen.width / 2 - 250, Screen.height - 100, 500f, 200f), "Bickel \nI hate this part of town...");
 		}
 	}
 }

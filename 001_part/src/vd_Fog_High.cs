@@ -26,21 +26,21 @@ public class vd_Fog_High : MonoBehaviour
         PlayerPrefs.SetInt("aFogSet", 3);
         // The far clip equals the fog end at 50, so objects reach full fog just where they get
         // clipped. Empty slots are skipped, but each assigned slot needs a Camera component.
-        if (cam1 != (UnityEngine.Object) null)
+        if (cam1 != null)
             cam1.GetComponent<Camera>().farClipPlane = 50;
-        if (cam2 != (UnityEngine.Object) null)
+        if (cam2 != null)
             cam2.GetComponent<Camera>().farClipPlane = 50;
-        if (cam3 != (UnityEngine.Object) null)
+        if (cam3 != null)
             cam3.GetComponent<Camera>().farClipPlane = 50;
-        if (cam4 != (UnityEngine.Object) null)
+        if (cam4 != null)
             cam4.GetComponent<Camera>().farClipPlane = 50;
-        if (cam5 != (UnityEngine.Object) null)
+        if (cam5 != null)
             cam5.GetComponent<Camera>().farClipPlane = 50;
-        if (cam6 != (UnityEngine.Object) null)
+        if (cam6 != null)
             cam6.GetComponent<Camera>().farClipPlane = 50;
-        if (cam7 != (UnityEngine.Object) null)
+        if (cam7 != null)
             cam7.GetComponent<Camera>().farClipPlane = 50;
-        if (cam8 != (UnityEngine.Object) null)
+        if (cam8 != null)
             cam8.GetComponent<Camera>().farClipPlane = 50;
     }
 

@@ -23,21 +23,21 @@ public class vd_Fog_Normal : MonoBehaviour
         PlayerPrefs.SetInt("aFogSet", 2);
         // The far clip matches the fog end at 75, so objects reach full fog where they get
         // clipped. Empty slots are skipped; assigned ones need a Camera.
-        if (cam1 != (UnityEngine.Object) null)
+        if (cam1 != null)
             cam1.GetComponent<Camera>().farClipPlane = 75;
-        if (cam2 != (UnityEngine.Object) null)
+        if (cam2 != null)
             cam2.GetComponent<Camera>().farClipPlane = 75;
-        if (cam3 != (UnityEngine.Object) null)
+        if (cam3 != null)
             cam3.GetComponent<Camera>().farClipPlane = 75;
-        if (cam4 != (UnityEngine.Object) null)
+        if (cam4 != null)
             cam4.GetComponent<Camera>().farClipPlane = 75;
-        if (cam5 != (UnityEngine.Object) null)
+        if (cam5 != null)
             cam5.GetComponent<Camera>().farClipPlane = 75;
-        if (cam6 != (UnityEngine.Object) null)
+        if (cam6 != null)
             cam6.GetComponent<Camera>().farClipPlane = 75;
-        if (cam7 != (UnityEngine.Object) null)
+        if (cam7 != null)
             cam7.GetComponent<Camera>().farClipPlane = 75;
-        if (cam8 != (UnityEngine.Object) null)
+        if (cam8 != null)
             cam8.GetComponent<Camera>().farClipPlane = 75;
     }
 

@@ -37,7 +37,7 @@ public class vd_ImageEffectsOff : MonoBehaviour
         // null, and setting enabled throws. That ends the
         // handler, so this camera keeps any effects not yet turned off, and every later camera
         // keeps all of them.
-        if (cam1 != (UnityEngine.Object) null)
+        if (cam1 != null)
         {
             cam1.GetComponent<Bloom>().enabled = false;
             cam1.GetComponent<NoiseAndGrain>().enabled = false;
@@ -45,7 +45,7 @@ public class vd_ImageEffectsOff : MonoBehaviour
             cam1.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
 
-        if (cam2 != (UnityEngine.Object) null)
+        if (cam2 != null)
         {
             cam2.GetComponent<Bloom>().enabled = false;
             cam2.GetComponent<NoiseAndGrain>().enabled = false;
@@ -53,7 +53,7 @@ public class vd_ImageEffectsOff : MonoBehaviour
             cam2.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
 
-        if (cam3 != (UnityEngine.Object) null)
+        if (cam3 != null)
         {
             cam3.GetComponent<Bloom>().enabled = false;
             cam3.GetComponent<NoiseAndGrain>().enabled = false;
@@ -61,7 +61,7 @@ public class vd_ImageEffectsOff : MonoBehaviour
             cam3.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
 
-        if (cam4 != (UnityEngine.Object) null)
+        if (cam4 != null)
         {
             cam4.GetComponent<Bloom>().enabled = false;
             cam4.GetComponent<NoiseAndGrain>().enabled = false;
@@ -69,7 +69,7 @@ public class vd_ImageEffectsOff : MonoBehaviour
             cam4.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
 
-        if (cam5 != (UnityEngine.Object) null)
+        if (cam5 != null)
         {
             cam5.GetComponent<Bloom>().enabled = false;
             cam5.GetComponent<NoiseAndGrain>().enabled = false;
@@ -77,7 +77,7 @@ public class vd_ImageEffectsOff : MonoBehaviour
             cam5.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
 
-        if (cam6 != (UnityEngine.Object) null)
+        if (cam6 != null)
         {
             cam6.GetComponent<Bloom>().enabled = false;
             cam6.GetComponent<NoiseAndGrain>().enabled = false;
@@ -85,7 +85,7 @@ public class vd_ImageEffectsOff : MonoBehaviour
             cam6.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
 
-        if (cam7 != (UnityEngine.Object) null)
+        if (cam7 != null)
         {
             cam7.GetComponent<Bloom>().enabled = false;
             cam7.GetComponent<NoiseAndGrain>().enabled = false;
@@ -93,7 +93,7 @@ public class vd_ImageEffectsOff : MonoBehaviour
             cam7.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
 
-        if (cam8 != (UnityEngine.Object) null)
+        if (cam8 != null)
         {
             cam8.GetComponent<Bloom>().enabled = false;
             cam8.GetComponent<NoiseAndGrain>().enabled = false;
@@ -103,7 +103,7 @@ public class vd_ImageEffectsOff : MonoBehaviour
 
         // Slots 9 to 15 repeat the same four steps. A new camera needs both a field below and a
         // matching block here, or it is never reached.
-        if (cam9 != (UnityEngine.Object) null)
+        if (cam9 != null)
         {
             cam9.GetComponent<Bloom>().enabled = false;
             cam9.GetComponent<NoiseAndGrain>().enabled = false;
@@ -111,7 +111,7 @@ public class vd_ImageEffectsOff : MonoBehaviour
             cam9.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
 
-        if (cam10 != (UnityEngine.Object) null)
+        if (cam10 != null)
         {
             cam10.GetComponent<Bloom>().enabled = false;
             cam10.GetComponent<NoiseAndGrain>().enabled = false;
@@ -119,7 +119,7 @@ public class vd_ImageEffectsOff : MonoBehaviour
             cam10.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
 
-        if (cam11 != (UnityEngine.Object) null)
+        if (cam11 != null)
         {
             cam11.GetComponent<Bloom>().enabled = false;
             cam11.GetComponent<NoiseAndGrain>().enabled = false;
@@ -127,7 +127,7 @@ public class vd_ImageEffectsOff : MonoBehaviour
             cam11.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
 
-        if (cam12 != (UnityEngine.Object) null)
+        if (cam12 != null)
         {
             cam12.GetComponent<Bloom>().enabled = false;
             cam12.GetComponent<NoiseAndGrain>().enabled = false;
@@ -135,7 +135,7 @@ public class vd_ImageEffectsOff : MonoBehaviour
             cam12.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
 
-        if (cam13 != (UnityEngine.Object) null)
+        if (cam13 != null)
         {
             cam13.GetComponent<Bloom>().enabled = false;
             cam13.GetComponent<NoiseAndGrain>().enabled = false;
@@ -143,7 +143,7 @@ public class vd_ImageEffectsOff : MonoBehaviour
             cam13.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
 
-        if (cam14 != (UnityEngine.Object) null)
+        if (cam14 != null)
         {
             cam14.GetComponent<Bloom>().enabled = false;
             cam14.GetComponent<NoiseAndGrain>().enabled = false;
@@ -151,7 +151,7 @@ public class vd_ImageEffectsOff : MonoBehaviour
             cam14.GetComponent<AntialiasingAsPostEffect>().enabled = false;
         }
 
-        if (cam15 != (UnityEngine.Object) null)
+        if (cam15 != null)
         {
             cam15.GetComponent<Bloom>().enabled = false;
             cam15.GetComponent<NoiseAndGrain>().enabled = false;

@@ -67,6 +67,6 @@ public class zzCameratrans : MonoBehaviour
         GUI.skin = this.mySkin;
         // Centred horizontally: a 200 wide box starting 100 left of the middle, 150 above the
         // bottom; at 1920 wide it starts at x 960 minus 100, 860.
-        GUI.Label(new Rect((float)((Screen.width / 2) - 100), (float)(Screen.height - 150), 200f, 200f), "RMB to Skip");
+        GUI.Label(new Rect((Screen.width / 2) - 100, Screen.height - 150, 200f, 200f), "RMB to Skip");
     }
 }

@@ -37,31 +37,31 @@ public class zzzSenHigh : MonoBehaviour
         // Unassigned camera slots are skipped, so one button can serve scenes with fewer cameras.
         if (this.cam1 != null)
         {
-            RuntimeServices.SetProperty(this.cam1.GetComponent("SimpleSmoothMouseLook"), "sensitivity", new Vector2((float)this.mouseSenXasix, (float)this.mouseSenYaxis));
+            RuntimeServices.SetProperty(this.cam1.GetComponent("SimpleSmoothMouseLook"), "sensitivity", new Vector2(this.mouseSenXasix, this.mouseSenYaxis));
         }
         if (this.cam2 != null)
         {
-            RuntimeServices.SetProperty(this.cam2.GetComponent("SimpleSmoothMouseLook"), "sensitivity", new Vector2((float)this.mouseSenXasix, (float)this.mouseSenYaxis));
+            RuntimeServices.SetProperty(this.cam2.GetComponent("SimpleSmoothMouseLook"), "sensitivity", new Vector2(this.mouseSenXasix, this.mouseSenYaxis));
         }
         if (this.cam3 != null)
         {
-            RuntimeServices.SetProperty(this.cam3.GetComponent("SimpleSmoothMouseLook"), "sensitivity", new Vector2((float)this.mouseSenXasix, (float)this.mouseSenYaxis));
+            RuntimeServices.SetProperty(this.cam3.GetComponent("SimpleSmoothMouseLook"), "sensitivity", new Vector2(this.mouseSenXasix, this.mouseSenYaxis));
         }
         if (this.cam4 != null)
         {
-            RuntimeServices.SetProperty(this.cam4.GetComponent("SimpleSmoothMouseLook"), "sensitivity", new Vector2((float)this.mouseSenXasix, (float)this.mouseSenYaxis));
+            RuntimeServices.SetProperty(this.cam4.GetComponent("SimpleSmoothMouseLook"), "sensitivity", new Vector2(this.mouseSenXasix, this.mouseSenYaxis));
         }
         if (this.cam5 != null)
         {
-            RuntimeServices.SetProperty(this.cam5.GetComponent("SimpleSmoothMouseLook"), "sensitivity", new Vector2((float)this.mouseSenXasix, (float)this.mouseSenYaxis));
+            RuntimeServices.SetProperty(this.cam5.GetComponent("SimpleSmoothMouseLook"), "sensitivity", new Vector2(this.mouseSenXasix, this.mouseSenYaxis));
         }
         if (this.cam6 != null)
         {
-            RuntimeServices.SetProperty(this.cam6.GetComponent("SimpleSmoothMouseLook"), "sensitivity", new Vector2((float)this.mouseSenXasix, (float)this.mouseSenYaxis));
+            RuntimeServices.SetProperty(this.cam6.GetComponent("SimpleSmoothMouseLook"), "sensitivity", new Vector2(this.mouseSenXasix, this.mouseSenYaxis));
         }
         if (this.cam7 != null)
         {
-            RuntimeServices.SetProperty(this.cam7.GetComponent("SimpleSmoothMouseLook"), "sensitivity", new Vector2((float)this.mouseSenXasix, (float)this.mouseSenYaxis));
+            RuntimeServices.SetProperty(this.cam7.GetComponent("SimpleSmoothMouseLook"), "sensitivity", new Vector2(this.mouseSenXasix, this.mouseSenYaxis));
         }
     }
 }
