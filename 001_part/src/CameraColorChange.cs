@@ -18,17 +18,12 @@ public class CameraColorChange : MonoBehaviour
 	{
 		if (!RuntimeServices.EqualityOperator(dacams, null) && !RuntimeServices.EqualityOperator(color1, null))
 		{
-			var color = color1;
 			foreach (var cam in dacams)
-				cam.GetComponent<Camera>().backgroundColor = color;
+				cam.GetComponent<Camera>().backgroundColor = color1;
 		}
 	}
 
 	public virtual void Main()
 	{
-		var flag1 = color1.r;
-		var flag2 = color1.g;
-		var flag3 = color1.b;
-		var flag4 = color1.a;
 	}
 }

@@ -25,16 +25,15 @@ public class CameraViewSwitch : MonoBehaviour
 
 	public virtual void OnMouseUp()
 	{
-		var value = 0;
-		// This counts the objects tagged "TheMenus" in the scene.
-		var value2 = GameObject.FindGameObjectsWithTag("TheMenus");
-		var num = value2.Length;
-		while (value < num)
+		var index = 0;
+		// This finds the objects tagged "TheMenus" in the scene.
+		var menus = GameObject.FindGameObjectsWithTag("TheMenus");
+		while (index < menus.Length)
 		{
 			// Hides each tagged menu item and stops it taking further clicks.
-			value2[value].GetComponent<Collider>().enabled = false;
-			value2[value].GetComponent<Renderer>().enabled = false;
-			value++;
+			menus[index].GetComponent<Collider>().enabled = false;
+			menus[index].GetComponent<Renderer>().enabled = false;
+			index++;
 		}
 
 		// Only one of the two cameras should be enabled at a time, so the other is turned off.

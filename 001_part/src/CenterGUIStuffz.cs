@@ -28,8 +28,7 @@ public class CenterGUIStuffz : MonoBehaviour
 
 	public virtual void OnGUI()
 	{
-		var flag = true;
-		if (OriginalOn == flag) GUI.DrawTexture(position, crosshairTexture);
+		if (OriginalOn) GUI.DrawTexture(position, crosshairTexture);
 	}
 
 	public virtual void Main()
