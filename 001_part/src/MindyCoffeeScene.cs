@@ -17,10 +17,6 @@ public class MindyCoffeeScene : MonoBehaviour
 	public GameObject coffeepot;
 	public GameObject coffeepothand;
 
-	public MindyCoffeeScene()
-	{
-	}
-
 	public virtual void Update()
 	{
 		if (Input.GetButtonDown("Fire1") || Input.GetButtonDown("LeftTrigger"))

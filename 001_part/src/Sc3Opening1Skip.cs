@@ -34,7 +34,6 @@ public class Sc3Opening1Skip : MonoBehaviour
 		// hands control back.
 		yield return new WaitForSeconds(10f);
 		ShowLabel = false;
-		yield break;
 	}
 
 	public virtual void Update()

@@ -21,7 +21,6 @@ public class TheLibrary : MonoBehaviour
 		// The dialogue line stays on screen for four seconds from Start.
 		yield return new WaitForSeconds(4f);
 		ShowLabel = false;
-		yield break;
 	}
 
 	public virtual void Update()
