@@ -13,7 +13,7 @@ private Material Water;
 	
 	
 	void Start () {
-		StartCoroutine(Wat());
+		StartCoroutine(PickTargets());
 		Water=transform.GetComponent<MeshRenderer>().material;
 		
 	}
@@ -24,7 +24,7 @@ private Material Water;
 		// rather than jumps.
 		Water.SetFloat("_Power_NormalMap",Mathf.Lerp(Water.GetFloat("_Power_NormalMap"),targetNormalPower,Time.deltaTime*Speed2));
 	}
-	IEnumerator Wat(){
+	IEnumerator PickTargets(){
 		// With Speed 20 this waits 2 seconds before picking a new target.
 		yield return new WaitForSeconds(Speed/10);
 		{
@@ -33,7 +33,7 @@ private Material Water;
 			tertiaryValue=Random.Range(0f,1f);
 			
 		}
-		StartCoroutine(Wat());
+		StartCoroutine(PickTargets());
 	}
 	
 }
